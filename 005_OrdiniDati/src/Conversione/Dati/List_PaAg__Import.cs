@@ -1,0 +1,18 @@
+using DataManager.Framework;
+using FileHelpers;
+
+using DataManager.Framework.Card;
+
+namespace Conversione.Dati
+{
+    public class List_PaAg__Import : DataManager.Framework.BusinessListBase<PaAg__Import>
+    {
+        /// <summary>
+        /// Empty constructor; the list relies entirely on the base list behaviour for PaAg__Import
+        /// items.
+        /// </summary>
+        public List_PaAg__Import()
+        {
+        }
+    }
+}
