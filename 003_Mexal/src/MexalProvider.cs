@@ -1,7 +1,6 @@
 using System;
 using VelmeZo;
 using VelmeZo.Classi;
-using VelmeZo.Eccezioni;
 
 namespace Mexal
 {

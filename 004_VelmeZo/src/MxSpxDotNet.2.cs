@@ -729,7 +729,7 @@ namespace VelmeZo {
             this.PCENAINTEG = new VelmeZo.Classi.pcenainteg(this.idConnessione);
             this.PCENAIMPRT = new VelmeZo.Classi.pcenaimprt(this.idConnessione);
             // The last assignment. A field added to the class must also be given a new instance
-            // here, bound to idConnessione, or it stays at its default value after construction.
+            // here, bound to idConnessione, or it stays null after construction.
             this.PNCTF_S = new VelmeZo.Classi.pnctf_s(this.idConnessione);
         }
     }

@@ -3,7 +3,6 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 using VelmeZo.Classi;
 using System.Text;
-using VelmeZo.components;
 namespace VelmeZo
 {
     public partial class MxSpxDotNet : MxSpxPadre
