@@ -1,3 +1,4 @@
+using DataManager.Framework.Core;
 using System.Collections;
 
 namespace DataManager.Framework
@@ -8,5 +9,6 @@ namespace DataManager.Framework
     public interface IBusinessList : IList
     {
         bool Save();
+        Query Query();
     }
 }

@@ -1,7 +1,6 @@
 using System.Reflection.Emit;
 using System.Data.SqlTypes;
 using DataManager.Framework;
-using Ordini.Dati.Class;
 
 
 namespace Ordini.Dati.ClickDB

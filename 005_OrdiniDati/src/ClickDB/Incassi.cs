@@ -1,6 +1,4 @@
 using System;
-using telraro.tools;
-using telraro.dataFormat;
 using FileHelpers;
 using Microsoft.VisualBasic;
 namespace Ordini.Dati.ClickDB

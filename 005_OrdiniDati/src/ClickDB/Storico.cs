@@ -1,5 +1,3 @@
-using telraro.tools;
-using telraro.dataFormat;
 using FileHelpers;
 using Microsoft.VisualBasic;
 namespace Ordini.Dati.ClickDB

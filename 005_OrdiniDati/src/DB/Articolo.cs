@@ -3,7 +3,6 @@ using System;
 using DataManager.Framework;
 using System.ComponentModel;
 using DataManager.Framework.Core;
-using DataManager.Framework.Card;
 
 /*
  * ATTENZIONE:

@@ -2,9 +2,6 @@ using System;
 
 using DataManager.Framework;
 using DataManager.Framework.Core;
-using List_ = DataManager.Framework.List_;
-using DataManager.Framework.ManageFile;
-using DataManager.Framework.Triggers;
 using System.Windows.Forms;
 using Ordini.Dati.ClickDB;
 

@@ -1,7 +1,6 @@
 using DataManager.Framework;
 using System.ComponentModel;
 using DataManager.Framework.Core;
-using DataManager.Framework.Card;
 
 /*
  * ATTENZIONE:

@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 
 using DataManager.Framework;
 using DataManager.Framework.Core;
-using DataManager.Framework.OleDb;
 
 namespace Ordini.Dati.DB
 {

@@ -2,7 +2,6 @@ using System;
 using Ordini.Dati.DB;
 using DataManager.Framework;
 using DataManager.Framework.Core;
-using DataManager.Framework.Validation;
 
 namespace Ordini.Dati.DB
 {

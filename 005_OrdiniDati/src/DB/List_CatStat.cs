@@ -1,5 +1,4 @@
 using DataManager.Framework;
-using DataManager.Framework.Card;
 
 /*
  * ATTENZIONE:

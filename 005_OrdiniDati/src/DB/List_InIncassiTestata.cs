@@ -1,6 +1,5 @@
 using DataManager.Framework;
 using DataManager.Framework.Core;
-using DataManager.Framework.Card;
 
 /*
  * ATTENZIONE:

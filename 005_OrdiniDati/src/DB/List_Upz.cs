@@ -1,5 +1,4 @@
 using DataManager.Framework;
-using DataManager.Framework.Linq;
 using System.ComponentModel;
 
 namespace Ordini.Dati.DB

@@ -1,10 +1,7 @@
 using System;
 using System.ComponentModel;
-using telraro.tools;
-using telraro.DataFormat;
 using DataManager.Framework;
 using DataManager.Framework.Core;
-using DataManager.Framework.Data;
 using Microsoft.VisualBasic;
 namespace Ordini.Dati.DB
 {

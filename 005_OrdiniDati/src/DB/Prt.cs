@@ -1,8 +1,6 @@
 using System;
 using DataManager.Framework.Core;
-using DataManager.Framework.Converter;
 using DataManager.Framework;
-using DataManager.Framework.Validate;
 
 namespace Ordini.Dati.DB
 {

@@ -5,7 +5,6 @@ namespace Ordini.Dati.DB
 
     using DataManager.Framework;
     using DataManager.Framework.Core;
-    using DataManager.Framework.Exceptions;
 
     #endregion
 

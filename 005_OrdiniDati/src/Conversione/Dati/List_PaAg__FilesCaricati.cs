@@ -5,7 +5,6 @@ namespace Conversione.Dati
 
     using DataManager.Framework;
     using DataManager.Framework.Core;
-    using DataManager.Framework.Exceptions;
 
     #endregion
 

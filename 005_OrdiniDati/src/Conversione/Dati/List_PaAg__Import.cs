@@ -1,7 +1,6 @@
 using DataManager.Framework;
 using FileHelpers;
 
-using DataManager.Framework.Card;
 
 namespace Conversione.Dati
 {
