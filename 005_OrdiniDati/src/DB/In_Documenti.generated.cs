@@ -727,16 +727,16 @@ namespace Ordini.Dati.DB
 		}
 
 		/// <summary>
-		/// The declared width of this column is one character. The setter below trims but does not
+		/// As wide as the note of a device's document line. The setter below trims but does not
 		/// shorten the text.
 		/// </summary>
-		[TableColumn("Note", MaxLength=1)]
+		[TableColumn("Note", MaxLength=60)]
 		internal ColumnString m_Note;
 		/// <summary>
 		/// Gets or sets the m_ Note.
 		/// </summary>
 		/// <value>The m_ Note.</value>
-		[PropertyColumn("Note", DisplayName="Note", Description="Note", Size=1)]
+		[PropertyColumn("Note", DisplayName="Note", Description="Note", Size=60)]
 		public string Note
 		{
 			get
