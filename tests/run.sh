@@ -9,7 +9,7 @@ dotnet build Conversione.sln -c Release -v q -nologo
 out=tests/Conversione.Tests/bin/Release/net48
 cp stubs/mxspx/*.so "$out"/ 2>/dev/null || true
 set +e
-MONO_IOMAP=all xvfb-run -a mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
+MONO_IOMAP=all xvfb-run -a mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" \
   "$out/Conversione.Tests.dll" -noshadow -parallel none 2>&1 | tee /tmp/xunit.out
 rc=${PIPESTATUS[0]}
 set -e
