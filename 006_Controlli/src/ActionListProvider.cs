@@ -147,7 +147,12 @@ namespace ActionList
             if (list != null && !list.Save())
             {
                 MessageBox.Show(ContainerControl, "Salvataggio non riuscito.", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
+            // The list and the edit boxes show the saved rows (new keys, derived values).
+            int position = bs.Position;
+            bs.ResetBindings(false);
+            bs.Position = position;
         }
 
         private void Cancel(BindingSource bs)

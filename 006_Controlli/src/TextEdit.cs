@@ -28,6 +28,7 @@ namespace CustomControls
             title.TextAlign = ContentAlignment.MiddleLeft;
             title.Width = 100;
             box.Dock = DockStyle.Fill;
+            box.Validating += OnBoxValidating;
             Controls.Add(box);
             Controls.Add(title);
         }
@@ -116,13 +117,36 @@ namespace CustomControls
             {
                 return;
             }
-            Binding binding = new Binding("Text", dataSource, displayMember, true, DataSourceUpdateMode.OnValidation);
+            // Only a text the user changed reaches the record (see OnBoxValidating).
+            Binding binding = new Binding("Text", dataSource, displayMember, true, DataSourceUpdateMode.Never);
+            binding.Format += delegate { box.Modified = false; };
             if (mask == EditMask.Money)
             {
                 binding.Format += FormatMoney;
                 binding.Parse += ParseMoney;
             }
             box.DataBindings.Add(binding);
+        }
+
+        /// <summary>
+        /// Writes the text into the record when the user changed it; a text that does not
+        /// convert to the property's type is not written and keeps the focus.
+        /// </summary>
+        private void OnBoxValidating(object sender, CancelEventArgs e)
+        {
+            if (!box.Modified || box.DataBindings.Count == 0)
+            {
+                return;
+            }
+            try
+            {
+                box.DataBindings[0].WriteValue();
+                box.Modified = false;
+            }
+            catch (Exception)
+            {
+                e.Cancel = true;
+            }
         }
 
         /// <summary>

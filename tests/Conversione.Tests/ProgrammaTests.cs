@@ -52,7 +52,17 @@ namespace Conversione.Tests
         public static void Scrivi(Form finestra, string proprieta, string testo)
         {
             var campo = Tutti(finestra).OfType<CustomControls.TextEdit>().First(t => t.DisplayMember == proprieta);
-            campo.Controls.OfType<TextBox>().First().Text = testo;
+            var box = campo.Controls.OfType<TextBox>().First();
+            box.Text = testo;
+            box.Modified = true;
+        }
+
+        /// <summary>
+        /// The text shown by the TextEdit bound to that property.
+        /// </summary>
+        public static string Testo(Form finestra, string proprieta)
+        {
+            return Tutti(finestra).OfType<CustomControls.TextEdit>().First(t => t.DisplayMember == proprieta).Controls.OfType<TextBox>().First().Text;
         }
 
         public static System.Collections.Generic.IEnumerable<Control> Tutti(Control c)
@@ -168,7 +178,7 @@ namespace Conversione.Tests
             using (var db = new DbLavoro())
             {
                 new List_Dati_Agente { new Dati_Agente { CodiceAgente = "001", CognomeNome = "Rossi" }, new Dati_Agente { CodiceAgente = "002", CognomeNome = "Bianchi" } }.Save(db.P);
-                string titoli = "";
+                string titoli = "", dopo = "";
 
                 Programma.Avvia(new string[0], Programma.Prova,
                     Programma.Su<Main>(m => Programma.Premi(m, "datiAgentiToolStripMenuItem")),
@@ -180,7 +190,11 @@ namespace Conversione.Tests
                         Programma.Scrivi(f, "CognomeNome", "Verdi");
                         Programma.Premi(f, "btnAdd");
                         Programma.Scrivi(f, "CodiceAgente", "003");
+                        Programma.Scrivi(f, "CodicePalmare", "P3");
                         Programma.Premi(f, "btnSaveAll");
+                        // Without moving: the list and the fields show the saved row.
+                        dopo = Programma.Campo<ListView>(f, "dataGridEntry1").Items[2].Text + " " + Programma.Testo(f, "CodiceAgenteClick") + " " + (decimal.Parse(Programma.Testo(f, "Id")) > 0);
+                        Programma.Scrivi(f, "Area", "abc"); // not a number: not saved, no error
                         Programma.Premi(f, "btnFirst");
                         Programma.Premi(f, "btnRemove");
                         Programma.Premi(f, "btnSaveAll");
@@ -192,7 +206,9 @@ namespace Conversione.Tests
                 Assert.Equal("Agente: 001|Agente: 002", titoli);
                 var agenti = new List_Dati_Agente();
                 agenti.LoadList();
-                Assert.Equal(new[] { "002 Verdi", "003 " }, agenti.Select(a => a.CodiceAgente + " " + a.CognomeNome).OrderBy(s => s));
+                Assert.Equal("P3 003 True", dopo);
+                // The untouched Codice Agente Click follows the agent's code.
+                Assert.Equal(new[] { "002 Verdi 002", "003  003" }, agenti.Select(a => a.CodiceAgente + " " + a.CognomeNome + " " + a.CodiceAgenteClick).OrderBy(s => s));
             }
         }
 
@@ -222,6 +238,8 @@ namespace Conversione.Tests
                 var righe = new List_PaAg__Export();
                 righe.LoadList();
                 Assert.Equal(new[] { "T1 clienti", "T3 " }, righe.Select(r => r.TabellaAccess + " " + r.TabellaTesto).OrderBy(s => s));
+                // Moving between rows left the untouched NULL columns as they were.
+                Assert.Equal(2, DataManager.Framework.DbHelper.ExecuteNonQuery(db.P, System.Data.CommandType.Text, "UPDATE PaAg__Export SET Query3 = NULL WHERE Query3 IS NULL"));
             }
         }
 
