@@ -149,10 +149,9 @@ namespace ActionList
                 MessageBox.Show(ContainerControl, "Salvataggio non riuscito.", "Errore", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
-            // The list and the edit boxes show the saved rows (new keys, derived values).
-            int position = bs.Position;
+            // The list and the edit boxes show the saved rows (new keys, derived values); the
+            // current row stays current.
             bs.ResetBindings(false);
-            bs.Position = position;
         }
 
         private void Cancel(BindingSource bs)
