@@ -188,8 +188,18 @@ namespace Conversione
             {
             // The currency manager is passed rather than the list, so the preparation sees the
             // agents together with the position that the list view and previous/next buttons move.
-            // Messages come back through MostraMessaggio.
-            Ordini.Dati.Modulo.PreparazioneAgenti(provider1, bindingAgenti.CurrencyManager, new Modulo.MostraMesaggioDelegate(MostraMessaggio));
+            // Messages come back through MostraMessaggio. The form takes no input until the
+            // preparation ends, so the input that MostraMessaggio pumps starts no second run and
+            // moves no position.
+            Enabled = false;
+            try
+                {
+                Ordini.Dati.Modulo.PreparazioneAgenti(provider1, bindingAgenti.CurrencyManager, new Modulo.MostraMesaggioDelegate(MostraMessaggio));
+                }
+            finally
+                {
+                Enabled = true;
+                }
             }
 
         #region Informazioni di utilizzo
@@ -203,8 +213,8 @@ namespace Conversione
             listBox1.Items.Add(tmpQuery);
             // Selecting the last item scrolls it into view. With one item the index is 0.
             listBox1.SelectedIndex = listBox1.Items.Count - 1;
-            // Repaints the list while the caller keeps working. It also runs pending input, so
-            // this form's handlers can fire before the call returns.
+            // Repaints the list while the caller keeps working. It also runs pending input, which
+            // btnEsegui_Click keeps from this form's controls while the preparation runs.
             Application.DoEvents();
             }
         #endregion

@@ -247,7 +247,7 @@ namespace Conversione
                                         // Any error while reading or saving a file is only logged,
                                         // and the next file and the next agent are still
                                         // processed.
-                                        MostraMessaggio(string.Format(ex.Message));
+                                        MostraMessaggio(ex.Message);
                                     }
                                 }
                             }
@@ -364,7 +364,7 @@ namespace Conversione
                                     }
                                     catch (Exception ex)
                                     {
-                                        MostraMessaggio(string.Format(ex.Message));
+                                        MostraMessaggio(ex.Message);
                                     }
                                 }
                             }
@@ -444,7 +444,7 @@ namespace Conversione
                                     }
                                     catch (Exception ex)
                                     {
-                                        MostraMessaggio(string.Format(ex.Message));
+                                        MostraMessaggio(ex.Message);
                                     }
                                 }
                             }

@@ -144,12 +144,12 @@ namespace DataManager.Framework
             if (string.IsNullOrEmpty(providerInfo.Password))
             {
                 connectionstring = string.Format(CONNECTION_STRING_OPWD,
-                    providerInfo.DataSource); 
+                    pdm1); 
             }
             else
             {
                 connectionstring = string.Format(CONNECTION_STRING,
-                    providerInfo.DataSource, providerInfo.Password); 
+                    pdm1, providerInfo.Password); 
             }
             return connectionstring;
         }

@@ -54,6 +54,7 @@ namespace Mexal
         public void Dispose()
         {
             if (componente != null) componente.Dispose();
+            GC.SuppressFinalize(this);
         }
 
         ~MexalProvider()

@@ -144,6 +144,13 @@ namespace Conversione.Tests
         }
 
         [Fact]
+        public void JetProviderOpensARelativeFileInTheProgramFolder()
+        {
+            var info = new ProviderSection.ConnectionProvider { Name = "dati", DataSource = "Dati.mdb" };
+            Assert.Contains("Data Source=" + System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dati.mdb") + ";", new JetProvider().ParseToConnectionString(info));
+        }
+
+        [Fact]
         public void FailedSaveReturnsFalseWithoutProviderAndThrowsWithOne()
         {
             var l = new List_PaAg__Import { new PaAg__Import { Progressivo = 9 }, new PaAg__Import { Progressivo = 9 } };

@@ -111,7 +111,7 @@ namespace Conversione.Tests
             new List_Cliente
             {
                 new Cliente { Codice = "501.00001", RagioneSociale = "Alfa", CodiceAgente = "001", ScontoInc = "5+3", Listino = 2, CodPagAbituale = 5 },
-                new Cliente { Codice = "501.00002", RagioneSociale = "Beta", CodiceAgente = "002" },
+                new Cliente { Codice = "501.00002", RagioneSociale = " Beta Costruzioni Meccaniche e Impianti Srl", CodiceAgente = "002" },
                 new Cliente { Codice = "501.00003", RagioneSociale = "Gamma", CodiceAgente = "003" }
             }.Save(P);
             new List_Pscad
@@ -199,6 +199,8 @@ namespace Conversione.Tests
         {
             var cliente = DbLavoro.Leggi<Clienti>(run.File("001", "Clienti.txt")).Single(c => c.Ragsoc == "Alfa");
             Assert.Equal(new object[] { "0000001", "001", "2", "5", 5m, 3m }, new object[] { cliente.Codcli, cliente.Codage, cliente.Codlis, cliente.Codpag, cliente.Sconto, cliente.Sconto2 });
+            // A name past 40 characters goes on in Ragsoc2 from the word that did not fit.
+            Assert.Equal("Srl", DbLavoro.Leggi<Clienti>(run.File("002", "Clienti.txt")).Single().Ragsoc2);
             var sconto = DbLavoro.Leggi<Sconti>(run.File("001", "Sconti.txt")).Single();
             Assert.Equal(new object[] { "0000001", 10m, 5m, 0m }, new object[] { sconto.Codcli, sconto.Sc1, sconto.Sc2, sconto.Sc3 });
             var partita = DbLavoro.Leggi<Partite>(run.File("002", "Partite.txt")).Single();

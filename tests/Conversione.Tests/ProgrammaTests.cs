@@ -291,8 +291,14 @@ namespace Conversione.Tests
                     Programma.Su<Main>(m => Programma.Premi(m, "preparazioneToolStripMenuItem")),
                     Programma.Su<EseguiPreparazione>(f =>
                     {
+                        var lista = Programma.Campo<ListBox>(f, "listBox1");
+                        bool cliccato = false;
+                        // Esegui clicked again while the messages show starts no second preparation.
+                        lista.SelectedIndexChanged += delegate { if (!cliccato) { cliccato = true; Programma.Premi(f, "btnEsegui"); } };
                         Programma.Premi(f, "btnEsegui");
-                        Assert.Equal("Preparazione Terminata!", Programma.Campo<ListBox>(f, "listBox1").Items.Cast<string>().Last());
+                        Assert.Equal("Preparazione Terminata!", lista.Items.Cast<string>().Last());
+                        Assert.Single(lista.Items.Cast<string>(), s => s == "Preparazione Terminata!");
+                        Assert.True(f.Enabled);
                         f.Close();
                     }),
                     Programma.Su<Main>(m =>

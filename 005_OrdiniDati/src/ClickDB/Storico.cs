@@ -20,10 +20,9 @@ namespace Ordini.Dati.ClickDB
 		[FieldFixedLength(20), FieldTrim(TrimMode.Right)] 
 		private string m_Codlot;
 		/// <summary>
-		/// Zero width, so this field takes no characters from the line and the later columns begin
-		/// right after the lot code.
+		/// The expiry date as the 6-character ddMMyy text that follows the lot code.
 		/// </summary>
-		[FieldFixedLength(0), FieldTrim(TrimMode.Right)] 
+		[FieldFixedLength(6), FieldTrim(TrimMode.Right)] 
 		private string m_Datsca;
 		[FieldFixedLength(10)] 
 		private decimal m_Qta;
@@ -110,8 +109,8 @@ namespace Ordini.Dati.ClickDB
 			}
 		}
 		/// <summary>
-		/// The raw integer carries three implied decimals: 12500 reads as 12.5. The setter does not
-		/// scale, so writing then reading gives a value divided by 1000.
+		/// The raw integer carries three implied decimals: 12500 reads as 12.5, and the setter
+		/// scales back, so writing then reading gives the same value.
 		/// </summary>
 		public decimal Qta
 		{
@@ -121,12 +120,11 @@ namespace Ordini.Dati.ClickDB
 			}
 			set
 			{
-				m_Qta = value;
+				m_Qta = value * 1000;
 			}
 		}
 		/// <summary>
-		/// Six implied decimals: 1234500 reads as 1.2345. As with Qta, the setter stores its input
-		/// unscaled.
+		/// Six implied decimals: 1234500 reads as 1.2345. As with Qta, the setter scales back.
 		/// </summary>
 		public decimal Prezzo
 		{
@@ -136,7 +134,7 @@ namespace Ordini.Dati.ClickDB
 			}
 			set
 			{
-				m_Prezzo = value;
+				m_Prezzo = value * 1000000;
 			}
 		}
 		/// <summary>
@@ -150,7 +148,7 @@ namespace Ordini.Dati.ClickDB
 			}
 			set
 			{
-				m_Sc1 = value;
+				m_Sc1 = value * 100;
 			}
 		}
 		public decimal Sc2
@@ -161,7 +159,7 @@ namespace Ordini.Dati.ClickDB
 			}
 			set
 			{
-				m_Sc2 = value;
+				m_Sc2 = value * 100;
 			}
 		}
 		public decimal Sc3
@@ -172,7 +170,7 @@ namespace Ordini.Dati.ClickDB
 			}
 			set
 			{
-				m_Sc3 = value;
+				m_Sc3 = value * 100;
 			}
 		}
 		public decimal Colli
@@ -183,7 +181,7 @@ namespace Ordini.Dati.ClickDB
 			}
 			set
 			{
-				m_Colli = value;
+				m_Colli = value * 100;
 			}
 		}
 		public string Omaggio

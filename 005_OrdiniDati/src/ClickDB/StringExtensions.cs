@@ -53,9 +53,9 @@ namespace Ordini.Dati.ClickDB
 	        }
 	        else
             {
-                // The rest starts where the trimmed first line ends. For "ciao mondo" with inizio
-                // 7, s is "ciao" and the rest is " mondo", which keeps its leading space.
-                string s = ParteIntera(str, 0, inizio).Trim();
+                // The rest starts where the right-trimmed first line ends. For "ciao mondo" with
+                // inizio 7, s is "ciao" and the rest is " mondo", which keeps its leading space.
+                string s = ParteIntera(str, 0, inizio).TrimEnd();
                 int lengthr = str.Length - s.Length;
 		        ret = lengthr > 0 ? PadChopRight(str.Substring(s.Length, lengthr), length) : "";
 		        return ret;

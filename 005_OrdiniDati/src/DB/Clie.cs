@@ -143,10 +143,10 @@ namespace Ordini.Dati.DB
         /// </returns>
         public static bool PaginaIndietroAbilitata()
         {
-            //se Clie contiene record e la pagina è maggiore di 1
-            if (Clie.Count > 0 && Clie.Query().Selects.Page > 1)
+            //se Clie contiene record e la pagina è maggiore di 0
+            if (Clie.Count > 0 && Clie.Query().Selects.Page > 0)
             {
-                // Going back is allowed only while Page is above 1.
+                // Going back is allowed only while Page is above 0, the first page.
                 return true;
             }
 

@@ -288,7 +288,7 @@ namespace Ordini.Dati.DB
             get { return m_CodiceAgente.Value == null ? string.Empty : m_CodiceAgente.Value.TrimEnd(); } 
 			set { m_CodiceAgente.Value = value; }
         }
-        [PropertyColumn(_Colore, DisplayName = "Codice Agente", Description = "Codice Agente")]
+        [PropertyColumn(_Colore, DisplayName = "Colore", Description = "Colore")]
         public string Colore
         {
             get { return m_Colore.Value == null ? string.Empty : m_Colore.Value.TrimEnd(); }
@@ -502,7 +502,7 @@ namespace Ordini.Dati.DB
 
                 // FromArgb takes red, green, blue in that order. The % 256 on every byte keeps
                 // each argument within 0–255 for positive values.
-                return System.Drawing.Color.FromArgb(c3, c2, c1);
+                return System.Drawing.Color.FromArgb(c1, c2, c3);
             }
         }
 

@@ -367,12 +367,11 @@ namespace Ordini.Dati.DB
 			{
 				return ((Column<System.DateTime>)m_Datsca).Value;
 			}
-			// The setter reads value.Value. Assigning null therefore throws
-			// InvalidOperationException, and only a non-null date can be stored through this
-			// property.
+			// Assigning null stores DateTime.MinValue, the column's "no value" marker, since the
+			// column underneath is a plain DateTime.
 			set
 			{
-				((Column<System.DateTime>)m_Datsca).Value = value.Value;
+				((Column<System.DateTime>)m_Datsca).Value = value.GetValueOrDefault();
 			}
 		}
 
