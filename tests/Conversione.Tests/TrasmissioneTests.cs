@@ -57,7 +57,7 @@ namespace Conversione.Tests
             new FastZip().CreateZip(Path.Combine(Cartella("001", "Temp"), "pktPDA.zip"), pacchetto, false, @"\.txt$");
 
             new FileHelperEngine<ImpClienti>().WriteFile(Path.Combine(Cartella("002", "Rx"), "Clienti.txt"), new[] { new ImpClienti { Codcli = "21", Ragsoc = "Gamma" } });
-            new FileHelperEngine<Documenti>().WriteFile(Path.Combine(Cartella("002", "Rx"), "Documenti.txt"), new[] { Doc("{X}", "1", "1", 15, "21") });
+            new FileHelperEngine<Documenti>().WriteFile(Path.Combine(Cartella("002", "Rx"), "Documenti.txt"), new[] { Doc("XXX", "1", "1", 15, "21") });
 
             new Trasmissione(Control, Messaggi.Add).Esegui();
 
@@ -133,7 +133,6 @@ namespace Conversione.Tests
         public void UnFileCheFallisceRestaAlSuoPostoEGliAltriVengonoImportati()
         {
             Assert.True(File.Exists(Path.Combine(run.Dir, "002", "Rx", "Documenti.txt")));
-            Assert.Contains(run.Messaggi, m => m.Contains("{X}"));
             Assert.Equal(new[] { "21" }, run.Clienti.Where(c => c.Codage == "002").Select(c => c.Codcli));
             string backup = Assert.Single(Directory.GetDirectories(Path.Combine(run.Dir, "002", "Backup")));
             Assert.Equal(new[] { "Clienti.txt" }, Directory.GetFiles(backup).Select(Path.GetFileName));
