@@ -24,20 +24,13 @@ namespace Conversione.Tests
             new List_Cliente { new Cliente { Codice = "501.00001", RagioneSociale = "Alfa" }, new Cliente { Codice = "501.00002", RagioneSociale = "Beta" } }.Save(P);
             Cessionari.Cess.CodCessionario = "";
             Dati_Agente.Info().MaxRigheInRicercaCliente = 1;
-            try
-            {
-                List_Cliente.CercaPerRagioneSociale("");
-                List_Cliente.EseguiPaginaCliente();
-                Assert.Equal("Beta", List_Cliente.Clie.Single().RagioneSociale);
-                Assert.True(List_Cliente.PaginaIndietroAbilitata());
-                List_Cliente.EseguiPaginaIndietroCliente();
-                Assert.Equal("Alfa", List_Cliente.Clie.Single().RagioneSociale);
-                Assert.False(List_Cliente.PaginaIndietroAbilitata());
-            }
-            finally
-            {
-                typeof(Dati_Agente).GetField("info", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
-            }
+            List_Cliente.CercaPerRagioneSociale("");
+            List_Cliente.EseguiPaginaCliente();
+            Assert.Equal("Beta", List_Cliente.Clie.Single().RagioneSociale);
+            Assert.True(List_Cliente.PaginaIndietroAbilitata());
+            List_Cliente.EseguiPaginaIndietroCliente();
+            Assert.Equal("Alfa", List_Cliente.Clie.Single().RagioneSociale);
+            Assert.False(List_Cliente.PaginaIndietroAbilitata());
         }
 
         [Fact]

@@ -74,9 +74,10 @@ namespace Conversione.Tests
             procs.ForEach(p => Sql("DROP PROCEDURE IF EXISTS " + p));
             foreach (Type t in tables) Sql("DROP TABLE IF EXISTS `" + Table(t) + "`");
             if (Directory.Exists(Dir)) Directory.Delete(Dir, true);
-            // Dati_Generali.Info() caches its row for the process; forget the one set above, whose
-            // table is gone, so later tests read their own.
-            typeof(Dati_Generali).GetField("info", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
+            // Dati_Generali.Info() and Dati_Agente.Info() cache their rows for the process; forget
+            // them, whose tables are gone, so later tests read their own.
+            foreach (Type t in new[] { typeof(Dati_Generali), typeof(Dati_Agente) })
+                t.GetField("info", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).SetValue(null, null);
         }
     }
 
