@@ -179,9 +179,9 @@ namespace Conversione
         private void EseguiPreparazione_Load(object sender, EventArgs e)
             {
             // Replaces the design-time type with the loaded agents.
-            List_Dati_Agente tmpList= new List_Dati_Agente();
-            tmpList.LoadList();
-            bindingAgenti.DataSource = tmpList;
+            List_Dati_Agente agenti= new List_Dati_Agente();
+            agenti.LoadList();
+            bindingAgenti.DataSource = agenti;
             }
 
         internal void btnEsegui_Click(object sender, EventArgs e)
@@ -194,7 +194,7 @@ namespace Conversione
             Enabled = false;
             try
                 {
-                Ordini.Dati.Modulo.PreparazioneAgenti(provider1, bindingAgenti.CurrencyManager, new Modulo.MostraMesaggioDelegate(MostraMessaggio));
+                Modulo.PreparazioneAgenti(provider1, bindingAgenti.CurrencyManager, MostraMessaggio);
                 }
             finally
                 {
@@ -208,9 +208,9 @@ namespace Conversione
         ///     Metodo chiamato ogni volta che la preparazione scrive un messaggio a video
         /// </summary>
 
-        void MostraMessaggio(string tmpQuery)
+        void MostraMessaggio(string messaggio)
             {
-            listBox1.Items.Add(tmpQuery);
+            listBox1.Items.Add(messaggio);
             // Selecting the last item scrolls it into view. With one item the index is 0.
             listBox1.SelectedIndex = listBox1.Items.Count - 1;
             // Repaints the list while the caller keeps working. It also runs pending input, which

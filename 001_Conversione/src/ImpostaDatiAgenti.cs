@@ -42,16 +42,16 @@ namespace Conversione {
 			InitializeComponent();
 		}
 
-    private void bindingDatiAgente_CurrentItemChanged( object sender, EventArgs e ) {
+    private void bindingDatiAgente_PositionChanged( object sender, EventArgs e ) {
 
 			// Runs on PositionChanged, so the title follows the list selection. Current is null on
 			// an empty list, and the as-cast yields null for any item that is not a Dati_Agente.
-			Dati_Agente nextMtm = ( (BindingSource)bindingDatiAgente ).Current as Dati_Agente;
+			Dati_Agente agente = bindingDatiAgente.Current as Dati_Agente;
 
 			// With no current agent the previous title stays as it was.
-			if ( nextMtm != null ) {
+			if ( agente != null ) {
 
-				this.Text = "Agente: " + nextMtm.CodiceAgente;
+				this.Text = "Agente: " + agente.CodiceAgente;
 
 			}
 
@@ -59,16 +59,16 @@ namespace Conversione {
 
     private void ImpostaDatiAgenti_Load( object sender, EventArgs e ) {
 
-      List_Dati_Agente entity = new List_Dati_Agente();
+      List_Dati_Agente agenti = new List_Dati_Agente();
 
       // The list is filled before it is bound, so the grid and fields show the loaded agents at
       // once.
-      entity.LoadList();
+      agenti.LoadList();
 
 			// The agent code stays editable for both new and existing records.
 			textEntry1.ReadOnly = false;
 
-			bindingDatiAgente.DataSource = entity;
+			bindingDatiAgente.DataSource = agenti;
 		}
 
 		/// <summary>
@@ -194,7 +194,7 @@ namespace Conversione {
       // bindingDatiAgente
       // 
       this.bindingDatiAgente.DataSource = typeof(Ordini.Dati.DB.List_Dati_Agente);
-      this.bindingDatiAgente.PositionChanged += new System.EventHandler(this.bindingDatiAgente_CurrentItemChanged);
+      this.bindingDatiAgente.PositionChanged += new System.EventHandler(this.bindingDatiAgente_PositionChanged);
       // 
       // checkBox2
       // 

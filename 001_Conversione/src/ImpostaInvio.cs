@@ -24,9 +24,9 @@ namespace Conversione
             // The designer binds bindingEsporta only to the list type, which gives the fields
             // column names but no rows. The real records are loaded here, when the form first
             // opens.
-            List_PaAg__Export tmpNew = new List_PaAg__Export();
-            tmpNew.LoadList();
-            bindingEsporta.DataSource = tmpNew;
+            List_PaAg__Export esportazioni = new List_PaAg__Export();
+            esportazioni.LoadList();
+            bindingEsporta.DataSource = esportazioni;
             }
 
         #region Codice generato dal Progettista di Windows Form

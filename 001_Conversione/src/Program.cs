@@ -161,8 +161,7 @@ namespace Conversione
                         var nomedirCartellaBack = dirDiLavoro + Path.DirectorySeparatorChar + "Backup" + Path.DirectorySeparatorChar
 + string.Format("{0:yyyyMMdd}_{0:HHmmss}", System.DateTime.Now);
 
-                        var nomefileRxComprTemp = string.Empty;
-                        nomefileRxComprTemp = nomedirCartellaTemp + "pktPDA.zip";
+                        var nomefileRxComprTemp = nomedirCartellaTemp + "pktPDA.zip";
 
                         // The package is unpacked only when pktPDA.zip is present. Any plain files
                         // already in the receive folder are deleted first so that older text files
@@ -208,10 +207,10 @@ namespace Conversione
 
                                         if (classes.Length > 0)
                                         {
-                                            var temiClickList = new List_InClienti();
+                                            var listaClienti = new List_InClienti();
                                             foreach (var classe in classes)
                                             {
-                                                temiClickList.Add(new In_Clienti
+                                                listaClienti.Add(new In_Clienti
                                                 {
                                                     Codage = item.CodiceAgente,
                                                     Codcli = classe.Codcli,
@@ -228,7 +227,7 @@ namespace Conversione
                                                     Nuovo = classe.Nuovo
                                                 });
                                             }
-                                            temiClickList.Save(provider1.GetProvider());
+                                            listaClienti.Save(provider1.GetProvider());
                                         }
 
                                         EseguiQueryImport(impClienti.QueryDopo1);
@@ -272,9 +271,9 @@ namespace Conversione
 
                                         if (classes.Length > 0)
                                         {
-                                            var temiClickList = new List_InDocumenti();
+                                            var listaDocumenti = new List_InDocumenti();
                                             string vecchioTipo = "";
-                                            string vecchiaCoclice = "";
+                                            string vecchioCodcli = "";
                                             string vecchioNumdoc = "";
                                             string vecchiaSezdoc = "";
                                             // Starting at DateTime.MaxValue with empty strings
@@ -293,7 +292,7 @@ namespace Conversione
                                             // Id 1 Riga 1, Id 1 Riga 2, Id 2 Riga 1.
                                             foreach (var classe in classes)
                                             {
-                                                if (vecchioTipo == classe.Tiporec && vecchiaCoclice == classe.Codcli && vecchioNumdoc == classe.Numdoc && vecchiaSezdoc == classe.Sezdoc && vecchiaData == classe.Datdoc)
+                                                if (vecchioTipo == classe.Tiporec && vecchioCodcli == classe.Codcli && vecchioNumdoc == classe.Numdoc && vecchiaSezdoc == classe.Sezdoc && vecchiaData == classe.Datdoc)
                                                 {
                                                     ++vecchiaRiga;
                                                 }
@@ -303,7 +302,7 @@ namespace Conversione
                                                     vecchiaRiga = 1;
 
                                                     vecchioTipo = classe.Tiporec;
-                                                    vecchiaCoclice = classe.Codcli;
+                                                    vecchioCodcli = classe.Codcli;
                                                     vecchioNumdoc = classe.Numdoc;
                                                     vecchiaSezdoc = classe.Sezdoc;
                                                     vecchiaData = classe.Datdoc;
@@ -314,7 +313,7 @@ namespace Conversione
                                                 // logs the message and skips the save, the
                                                 // after-procedures and the backup for the whole
                                                 // file.
-                                                temiClickList.Add(new In_Documenti
+                                                listaDocumenti.Add(new In_Documenti
                                                 {
                                                     Id = vecchioId,
                                                     Riga = vecchiaRiga,
@@ -351,7 +350,7 @@ namespace Conversione
                                                 });
                                             }
                                             
-                                            temiClickList.Save(provider1.GetProvider());
+                                            listaDocumenti.Save(provider1.GetProvider());
                                         }
 
                                         EseguiQueryImport(impDocumenti.QueryDopo1);
@@ -390,9 +389,9 @@ namespace Conversione
 
                                         if (classes.Length > 0)
                                         {
-                                            var temiClickList = new List_InIncassi();
+                                            var listaIncassi = new List_InIncassi();
 
-                                            var temiClickTesta = new In_IncassiTestata
+                                            var testataIncassi = new In_IncassiTestata
                                             {
                                                 CodiceAgente = item.CodiceAgente,
                                                 Data = DateTime.Now,
@@ -404,16 +403,16 @@ namespace Conversione
                                             // The header is saved before the rows because each row
                                             // takes its Record from it; if a later row fails, the
                                             // header stays saved without rows.
-                                            temiClickTesta.Save();
+                                            testataIncassi.Save();
 
                                             foreach (var classe in classes)
                                             {
                                                 // Datdoc and Datinc are read with .Value, so an
                                                 // empty date in the file throws and aborts the whole
                                                 // payments file through the catch below.
-                                                temiClickList.Add(new In_Incassi
+                                                listaIncassi.Add(new In_Incassi
                                                 {
-                                                    Record = temiClickTesta.Record,
+                                                    Record = testataIncassi.Record,
                                                     Tiporec = classe.Tiporec,
                                                     Partita = classe.Partita,
                                                     Tipdoc = ConvertiTipDoc(classe),
@@ -431,7 +430,7 @@ namespace Conversione
                                                     Assegno = classe.Assegno
                                                 });
                                             }
-                                            temiClickList.Save(provider1.GetProvider());
+                                            listaIncassi.Save(provider1.GetProvider());
                                         }
 
                                         EseguiQueryImport(impIncassi.QueryDopo1);
@@ -467,12 +466,12 @@ namespace Conversione
         /// An empty or null name means no procedure is configured for that step and nothing is run.
         /// Otherwise the name is called as a stored procedure on the same provider used for saving.
         /// </summary>
-        private void EseguiQueryImport(string tmpQuery)
+        private void EseguiQueryImport(string nomeProcedura)
         {
-            if (!string.IsNullOrEmpty(tmpQuery))
+            if (!string.IsNullOrEmpty(nomeProcedura))
             {
-                DbHelper.ExecuteNonQuery(provider1.GetProvider(), System.Data.CommandType.StoredProcedure, tmpQuery);
-                MostraMessaggio(string.Format("Eseguita Procedura {0} ", tmpQuery));
+                DbHelper.ExecuteNonQuery(provider1.GetProvider(), System.Data.CommandType.StoredProcedure, nomeProcedura);
+                MostraMessaggio(string.Format("Eseguita Procedura {0} ", nomeProcedura));
             }
 
         }
@@ -481,11 +480,11 @@ namespace Conversione
         /// Messages always go to the log; they also go to the callback only when one was given to
         /// the constructor.
         /// </summary>
-        private void MostraMessaggio(string tmpQuery)
+        private void MostraMessaggio(string messaggio)
         {
-            Log.WriteLog(tmpQuery);
+            Log.WriteLog(messaggio);
             if (mess != null)
-                mess(tmpQuery);
+                mess(messaggio);
         }
 
         private static string ToCodiceAgente(string codiceAgente)
@@ -499,8 +498,7 @@ namespace Conversione
         /// </summary>
         private static string ToCodiceCliente(string codiceCliente)
         {
-            var result = Dati_Generali.Info().MastroClienti + "." + codiceCliente.PadChopLeft(5);
-            return result;
+            return Dati_Generali.Info().MastroClienti + "." + codiceCliente.PadChopLeft(5);
         }
 
         /// <summary>
@@ -541,13 +539,13 @@ namespace Conversione
         /// </summary>
         private static string ConvertiTipDoc(Incassi movimento)
         {
-            var tipdoc = movimento.Partita;
+            var partita = movimento.Partita;
             var ret = "PG";
 
             if (VieneDaMexal(movimento))
             {
-                if (tipdoc.Length >= 4)
-                    ret = tipdoc.Substring(2, 2);
+                if (partita.Length >= 4)
+                    ret = partita.Substring(2, 2);
             }
             else
             {
