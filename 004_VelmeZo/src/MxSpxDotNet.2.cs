@@ -3,10 +3,10 @@ namespace VelmeZo {
     public partial class MxSpxDotNet : VelmeZo.Classi.MxSpxPadre {
         
         //CONSTRUCTOR
-        public MxSpxDotNet(Object utilizz) {
+        public MxSpxDotNet(Object utilizzatore) {
             // The caller is stored before any accessor is built, and the accessors are not given
             // it; they receive only the connection id.
-            utilizzatore = utilizz;
+            this.utilizzatore = utilizzatore;
             // By the time this body runs, the MxSpxPadre constructor has already run, so
             // idConnessione here holds whatever the base class set. Every accessor below is
             // created with that same value. Each MxSpxDotNet gets its own new instances, so two

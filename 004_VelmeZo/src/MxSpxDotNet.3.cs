@@ -15,19 +15,19 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				// 256 bytes is the most any single read can return. The buffer is new on every
 				// call, so nothing carries over from one read to the next.
 				Byte[] bytes = new Byte[256];
 				// The field is selected by the id alone, and the three zeros are the same in every
 				// property of this class. The setter must pass the same id, or a write lands in a
-				// different field from the one read. ret is passed by reference to receive the
+				// different field from the one read. lunghezza is passed by reference to receive the
 				// byte count.
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1433, 0, 0, 0, bytes, ref ret);
-				// Only the first ret bytes are decoded, so anything the native side leaves past
-				// that count is ignored. If ret stays 0 the result is an empty string. A ret below
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1433, 0, 0, 0, bytes, ref lunghezza);
+				// Only the first lunghezza bytes are decoded, so anything the native side leaves past
+				// that count is ignored. If lunghezza stays 0 the result is an empty string. A lunghezza below
 				// 0 or above 256 makes GetString throw ArgumentOutOfRangeException.
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				// Reading and writing use different conversions: ToString in the setter and
 				// Utilita.ConvertiToDouble here. A value survives a round trip only as far as
 				// ConvertiToDouble reads back the text the setter produced.
@@ -41,12 +41,10 @@ namespace VelmeZo
 				// 0.2 becomes "0.3", and 1e15 becomes "1E+15". NaN and the infinities are written
 				// as the culture's own symbols for them.
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				// GetBytes returns a new array, so the Byte[lung] allocated above is discarded.
 				// The length passed on is lung, the char count, which equals the byte count only
 				// while Encoding.Default maps each char to one byte. Example: 1234.5 gives
 				// "1234.5", which is six chars and six bytes on a single-byte ANSI code page.
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				// The bytes carry no terminator; the native side receives the length as a separate
 				// argument.
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1433, 0, 0, 0, bytes, lung);
@@ -61,18 +59,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1434, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1434, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1434, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -85,10 +82,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1435, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1435, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				// GetString never returns null, so this getter returns an empty string rather than
 				// null when nothing is read. Any padding in the returned bytes stays in the
 				// string, since nothing is trimmed.
@@ -101,10 +98,9 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
 				// Characters the ANSI code page cannot represent are replaced during encoding, so
 				// such text does not come back unchanged through the getter.
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				// Text longer than 256 bytes can be sent here, but it cannot come back whole
 				// through the getter, whose buffer holds 256 bytes.
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1435, 0, 0, 0, bytes, lung);
@@ -115,10 +111,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1436, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1436, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -126,8 +122,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1436, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -136,10 +131,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1437, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1437, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -147,8 +142,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1437, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -157,10 +151,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1438, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1438, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -168,8 +162,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1438, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -178,10 +171,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1439, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1439, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -189,8 +182,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1439, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -199,10 +191,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1440, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1440, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -210,8 +202,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1440, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -220,18 +211,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1441, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1441, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1441, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -240,10 +230,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1442, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1442, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -251,8 +241,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1442, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -261,18 +250,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1445, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1445, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1445, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -281,10 +269,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1450, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1450, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -292,8 +280,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1450, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -302,18 +289,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1451, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1451, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1451, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -322,18 +308,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1452, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1452, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1452, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -342,18 +327,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1453, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1453, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1453, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -362,10 +346,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1454, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1454, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -373,8 +357,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1454, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -383,10 +366,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1455, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1455, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -394,8 +377,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1455, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -404,10 +386,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1456, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1456, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -415,8 +397,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1456, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -425,10 +406,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1457, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1457, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -436,8 +417,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1457, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -446,18 +426,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1458, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1458, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1458, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -466,10 +445,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1459, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1459, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -477,8 +456,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1459, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -487,10 +465,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1460, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1460, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -498,8 +476,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1460, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -508,18 +485,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1461, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1461, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1461, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -528,10 +504,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1462, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1462, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
@@ -540,8 +516,7 @@ namespace VelmeZo
 				// A whole number is written without a decimal separator: 42 becomes "42", so lung
 				// is 2. From 1e15 upward the text switches to exponent form, for example "1E+15".
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1462, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -550,10 +525,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1463, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1463, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -561,8 +536,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1463, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -571,18 +545,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1464, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1464, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1464, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -591,10 +564,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1465, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1465, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -602,8 +575,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1465, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -612,10 +584,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1466, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1466, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -623,8 +595,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1466, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -633,10 +604,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1467, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1467, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -644,8 +615,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1467, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -654,10 +624,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1468, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1468, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -665,8 +635,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1468, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -675,10 +644,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1469, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1469, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -686,8 +655,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1469, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -696,10 +664,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1470, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1470, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -707,8 +675,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1470, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -717,10 +684,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1471, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1471, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -728,8 +695,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1471, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -738,10 +704,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1482, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1482, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -749,8 +715,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1482, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -759,10 +724,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1483, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1483, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -770,8 +735,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1483, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -780,10 +744,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1484, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1484, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -791,8 +755,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1484, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -801,10 +764,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1485, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1485, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -812,8 +775,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1485, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -822,10 +784,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1486, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1486, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -833,8 +795,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1486, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -843,10 +804,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1487, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1487, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -854,8 +815,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1487, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -864,10 +824,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1488, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1488, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -875,8 +835,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1488, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -885,10 +844,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1489, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1489, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -896,8 +855,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1489, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -906,10 +864,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1490, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1490, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -917,8 +875,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1490, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -927,10 +884,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1491, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1491, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -938,8 +895,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1491, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -948,10 +904,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1492, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1492, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -959,8 +915,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1492, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -969,10 +924,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1510, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1510, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -980,8 +935,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1510, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -990,18 +944,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1514, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1514, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1514, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -1010,10 +963,10 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1515, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1515, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return risultato; 
 			}
 			set
@@ -1021,8 +974,7 @@ namespace VelmeZo
 				if (value == null) value = string.Empty;
 				int lung; 
 				lung = value.ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1515, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -1031,18 +983,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1516, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1516, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1516, 0, 0, 0, bytes, lung);
 			}
 		}
@@ -1051,18 +1002,17 @@ namespace VelmeZo
 			get 
 			{	
 				string risultato;
-				int ret = 0;
+				int lunghezza = 0;
 				Byte[] bytes = new Byte[256];
-				MxSpxDllImport.mxGetVar(this.idConnessione, 1517, 0, 0, 0, bytes, ref ret);
-				risultato = System.Text.Encoding.Default.GetString(bytes, 0, ret);
+				MxSpxDllImport.mxGetVar(this.idConnessione, 1517, 0, 0, 0, bytes, ref lunghezza);
+				risultato = System.Text.Encoding.Default.GetString(bytes, 0, lunghezza);
 				return Utilita.ConvertiToDouble(risultato); 
 			}
 			set
 			{
 				int lung; 
 				lung = value.ToString().ToCharArray().Length;
-				Byte[] bytes = new Byte[lung];
-				bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
+				Byte[] bytes = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, lung);
 				MxSpxDllImport.mxSetVar(this.idConnessione, 1517, 0, 0, 0, bytes, lung);
 			}
 		}

@@ -28,7 +28,7 @@ namespace VelmeZo
                 // array.
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1518, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1518, 0, 0, 0, myValue, ref sizeofValue);
                 // On .NET Framework, Encoding.Default is the machine's ANSI code page, so bytes
                 // above 0x7F can decode to different characters under different regional settings.
                 // The setters use the same encoding, so text the code page can represent comes
@@ -49,12 +49,11 @@ namespace VelmeZo
                 // "ABC12" is 5 chars and 5 bytes.
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
                 // The variable number here must stay equal to the one in the getter above. The
                 // three zero arguments are passed identically in every get and set of this class.
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1518, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1518, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -68,7 +67,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1519, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1519, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -79,10 +78,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1519, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1519, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -96,7 +94,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1520, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1520, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -107,10 +105,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1520, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1520, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -125,7 +122,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1521, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1521, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -136,10 +133,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1521, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1521, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -153,7 +149,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1522, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1522, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -164,10 +160,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1522, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1522, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -181,7 +176,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1523, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1523, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -192,10 +187,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1523, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1523, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -210,7 +204,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1524, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1524, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -221,10 +215,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1524, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1524, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -238,7 +231,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1525, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1525, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -249,10 +242,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1525, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1525, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -266,7 +258,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1526, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1526, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -277,10 +269,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1526, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1526, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -294,7 +285,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1527, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1527, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -305,10 +296,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1527, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1527, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -323,7 +313,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1528, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1528, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 // Parsing is left to Utilita.ConvertiToDouble, which can receive an empty string
@@ -339,12 +329,11 @@ namespace VelmeZo
                 // as "0.3".
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
                 // ToString runs a second time here, and for the same double and culture it yields
                 // the same text, so valueSize still equals the number of chars being encoded.
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1528, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1528, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -358,7 +347,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1529, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1529, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -369,10 +358,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1529, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1529, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -386,7 +374,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1530, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1530, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -397,10 +385,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1530, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1530, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -416,7 +403,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1541, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1541, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -425,10 +412,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1541, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1541, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -443,7 +429,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1542, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1542, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -452,10 +438,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1542, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1542, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -471,7 +456,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1545, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1545, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -480,10 +465,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1545, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1545, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -498,7 +482,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1546, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1546, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -507,10 +491,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1546, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1546, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -525,7 +508,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1547, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1547, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -534,10 +517,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1547, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1547, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -553,7 +535,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1548, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1548, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -562,10 +544,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1548, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1548, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -581,7 +562,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1549, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1549, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -592,10 +573,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1549, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1549, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -610,7 +590,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1550, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1550, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -619,10 +599,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1550, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1550, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -636,7 +615,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1561, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1561, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -645,10 +624,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1561, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1561, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -663,7 +641,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1562, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1562, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -672,10 +650,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1562, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1562, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -690,7 +667,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1563, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1563, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -699,10 +676,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1563, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1563, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -717,7 +693,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1564, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1564, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -726,10 +702,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1564, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1564, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -744,7 +719,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1565, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1565, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -755,10 +730,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1565, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1565, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -772,7 +746,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1566, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1566, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -781,10 +755,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1566, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1566, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -798,7 +771,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1567, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1567, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -807,10 +780,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1567, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1567, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -824,7 +796,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1568, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1568, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -835,10 +807,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1568, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1568, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -853,7 +824,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1569, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1569, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -864,10 +835,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1569, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1569, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -881,7 +851,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1570, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1570, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -892,10 +862,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1570, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1570, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -909,7 +878,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1571, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1571, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -920,10 +889,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1571, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1571, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -937,7 +905,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1572, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1572, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -948,10 +916,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1572, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1572, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -965,7 +932,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1573, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1573, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -976,10 +943,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1573, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1573, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -993,7 +959,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1574, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1574, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -1004,10 +970,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1574, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1574, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -1022,7 +987,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1580, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1580, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -1033,10 +998,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1580, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1580, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1050,7 +1014,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1581, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1581, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -1061,10 +1025,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1581, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1581, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1078,7 +1041,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1582, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1582, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -1089,10 +1052,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1582, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1582, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1106,7 +1068,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1583, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1583, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -1117,10 +1079,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1583, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1583, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -1135,7 +1096,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1584, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1584, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -1146,10 +1107,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1584, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1584, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -1164,7 +1124,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1590, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1590, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -1173,10 +1133,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1590, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1590, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1190,7 +1149,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1591, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1591, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -1199,10 +1158,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1591, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1591, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -1217,7 +1175,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1592, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1592, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -1226,10 +1184,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1592, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1592, 0, 0, 0, myValue, valueSize);
             }
         }
 
@@ -1244,7 +1201,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1594, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1594, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -1253,10 +1210,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1594, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1594, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1270,7 +1226,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1595, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1595, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -1279,10 +1235,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1595, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1595, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1296,7 +1251,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1596, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1596, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -1305,10 +1260,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1596, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1596, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1322,7 +1276,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1597, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1597, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return Utilita.ConvertiToDouble(risultato);
@@ -1331,10 +1285,9 @@ namespace VelmeZo
             {
                 int valueSize = value.ToString().ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1597, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1597, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1348,7 +1301,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1598, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1598, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -1359,10 +1312,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1598, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1598, 0, 0, 0, myValue, valueSize);
             }
         }
         /// <summary>
@@ -1376,7 +1328,7 @@ namespace VelmeZo
                 int sizeofValue = 0; // value in bytes of our variable to get
                 Byte[] myValue = new byte[256]; // we create an array where our value can be stored
                 // ------ init done ------
-                int returnVal = MxSpxDllImport.mxGetVar(idConnessione, 1599, 0, 0, 0, myValue, ref sizeofValue);
+                MxSpxDllImport.mxGetVar(idConnessione, 1599, 0, 0, 0, myValue, ref sizeofValue);
                 risultato = System.Text.Encoding.Default.GetString(myValue, 0, sizeofValue);
 
                 return risultato;
@@ -1387,10 +1339,9 @@ namespace VelmeZo
                     value = string.Empty;
                 int valueSize = value.ToCharArray().Length;
 
-                byte[] myValue = new byte[valueSize];
-                myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
+                byte[] myValue = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, valueSize);
 
-                Int32 retVal = MxSpxDllImport.mxSetVar(idConnessione, 1599, 0, 0, 0, myValue, valueSize);
+                MxSpxDllImport.mxSetVar(idConnessione, 1599, 0, 0, 0, myValue, valueSize);
             }
         }
     }

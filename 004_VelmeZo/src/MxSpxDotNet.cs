@@ -1,9 +1,3 @@
-using System.Xml.Serialization;
-using System.Security.Cryptography;
-using System.Web;
-using System.Net.Sockets;
-using System.Security;
-using VelmeZo;
 using VelmeZo.Classi;
 
 

@@ -1,6 +1,4 @@
 using System;
-using System.Runtime;
-using System.Runtime.CompilerServices;
 using VelmeZo.Classi;
 using System.Text;
 namespace VelmeZo
@@ -25,16 +23,16 @@ namespace VelmeZo
                 int dimensione = 0;
                 // A new 256-byte buffer is allocated on every read, so no bytes carry over from an
                 // earlier read of this or any other property.
-                byte[] stri = new byte[256];
+                byte[] buffer = new byte[256];
                 // The three zero arguments are identical in every property of this class. Only the
                 // variable number changes between properties, and the getter and setter of one
                 // property must always use the same number.
-                MxSpxDllImport.mxGetVar(idConnessione, 1308, 0, 0, 0, stri, ref dimensione);
+                MxSpxDllImport.mxGetVar(idConnessione, 1308, 0, 0, 0, buffer, ref dimensione);
                 // Decoding uses Encoding.Default, the system ANSI code page, which is the same
                 // encoding the setter uses. If only one side is changed to another encoding,
                 // non-ASCII characters such as accented letters no longer survive a write followed
                 // by a read.
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -44,14 +42,13 @@ namespace VelmeZo
                 // string, so assigning null sends a value of length 0 instead of failing.
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 // The length handed to mxSetVar is the number of characters in the value, so "ABC"
                 // gives 3. Nothing is appended, so the native side receives no terminator, only
                 // the count.
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1308, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -61,9 +58,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1309, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1309, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -71,11 +68,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1309, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -85,9 +81,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1310, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1310, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -95,11 +91,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1310, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -109,9 +104,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1311, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1311, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -119,11 +114,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1311, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -138,9 +132,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1314, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1314, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -148,11 +142,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1314, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -167,9 +160,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1315, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1315, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                // A numeric variable is read as text through the same 256-byte buffer as the string
                // properties and only then converted by Utilita.ConvertiToDouble. Whatever that
                // helper returns for an empty or unparsable string is exactly what this getter
@@ -185,12 +178,11 @@ namespace VelmeZo
                 // both cases. Whatever reads this variable back must expect the same separator,
                 // and the same holds for every numeric setter in this class.
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
                 // The default "G" formatting of .NET Framework keeps at most 15 significant
                 // digits. So 0.1 + 0.2 (0.30000000000000004) goes out as "0.3", and any precision
                 // beyond 15 digits never reaches the session.
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1315, 0, 0, 0, parametro, dimensione);
             }
@@ -206,9 +198,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1334, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1334, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -216,11 +208,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1334, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -230,18 +221,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1335, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1335, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1335, 0, 0, 0, parametro, dimensione);
             }
@@ -256,18 +246,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1336, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1336, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1336, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -278,18 +267,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1337, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1337, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1337, 0, 0, 0, parametro, dimensione);
             }
@@ -304,18 +292,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1345, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1345, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1345, 0, 0, 0, parametro, dimensione);
             }
@@ -331,18 +318,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1350, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1350, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1350, 0, 0, 0, parametro, dimensione);
             }
@@ -357,9 +343,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1360, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1360, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -367,11 +353,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1360, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -381,9 +366,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1361, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1361, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -391,11 +376,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1361, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -405,9 +389,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1362, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1362, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -415,11 +399,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1362, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -433,9 +416,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1363, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1363, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -443,11 +426,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1363, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -461,18 +443,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1369, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1369, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1369, 0, 0, 0, parametro, dimensione);
             }
@@ -487,9 +468,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1382, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1382, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -497,11 +478,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1382, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -515,18 +495,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1383, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1383, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1383, 0, 0, 0, parametro, dimensione);
             }
@@ -542,9 +521,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1388, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1388, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -552,11 +531,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1388, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -566,18 +544,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1389, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1389, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1389, 0, 0, 0, parametro, dimensione);
             }
@@ -588,18 +565,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1390, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1390, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1390, 0, 0, 0, parametro, dimensione);
             }
@@ -614,9 +590,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1395, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1395, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -624,11 +600,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1395, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -638,18 +613,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1396, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1396, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1396, 0, 0, 0, parametro, dimensione);
             }
@@ -660,18 +634,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1397, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1397, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1397, 0, 0, 0, parametro, dimensione);
             }
@@ -686,9 +659,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1401, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1401, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -696,11 +669,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1401, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -710,18 +682,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1402, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1402, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1402, 0, 0, 0, parametro, dimensione);
             }
@@ -736,18 +707,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1405, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1405, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1405, 0, 0, 0, parametro, dimensione);
             }
@@ -763,18 +733,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1406, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1406, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1406, 0, 0, 0, parametro, dimensione);
             }
@@ -785,18 +754,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1407, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1407, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1407, 0, 0, 0, parametro, dimensione);
             }
@@ -807,18 +775,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1408, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1408, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1408, 0, 0, 0, parametro, dimensione);
             }
@@ -829,18 +796,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1409, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1409, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1409, 0, 0, 0, parametro, dimensione);
             }
@@ -851,18 +817,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1410, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1410, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1410, 0, 0, 0, parametro, dimensione);
             }
@@ -873,18 +838,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1411, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1411, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1411, 0, 0, 0, parametro, dimensione);
             }
@@ -895,18 +859,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1412, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1412, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1412, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -916,18 +879,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1413, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1413, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1413, 0, 0, 0, parametro, dimensione);
             }
@@ -943,18 +905,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1414, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1414, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1414, 0, 0, 0, parametro, dimensione);
             }
@@ -965,9 +926,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1415, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1415, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -975,11 +936,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1415, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -997,9 +957,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1417, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1417, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -1007,11 +967,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1417, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -1021,9 +980,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1418, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1418, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -1031,11 +990,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1418, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -1045,18 +1003,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1419, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1419, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1419, 0, 0, 0, parametro, dimensione);
             }
@@ -1071,9 +1028,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1420, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1420, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -1081,11 +1038,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1420, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -1095,18 +1051,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1421, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1421, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1421, 0, 0, 0, parametro, dimensione);
             }
@@ -1117,18 +1072,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1422, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1422, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1422, 0, 0, 0, parametro, dimensione);
             }
@@ -1143,18 +1097,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1423, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1423, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1423, 0, 0, 0, parametro, dimensione);
             }
@@ -1165,9 +1118,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1424, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1424, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -1175,11 +1128,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1424, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -1193,9 +1145,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1430, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1430, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -1203,11 +1155,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1430, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -1221,9 +1172,9 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1431, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1431, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                 return stringa;
             }
             set
@@ -1231,11 +1182,10 @@ namespace VelmeZo
 
                 if (value == null)
                 {
-                    value = Convert.ToString("");
+                    value = string.Empty;
                 }
                 int dimensione = value.ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToCharArray(), 0, dimensione);
                 MxSpxDllImport.mxSetVar(idConnessione, 1431, 0, 0, 0, parametro, dimensione);
             }
         }
@@ -1249,18 +1199,17 @@ namespace VelmeZo
             {
                 string stringa;
                 int dimensione = 0;
-                byte[] stri = new byte[256];
-                MxSpxDllImport.mxGetVar(idConnessione, 1432, 0, 0, 0, stri, ref dimensione);
-                stringa = System.Text.Encoding.Default.GetString(stri, 0, dimensione);
+                byte[] buffer = new byte[256];
+                MxSpxDllImport.mxGetVar(idConnessione, 1432, 0, 0, 0, buffer, ref dimensione);
+                stringa = System.Text.Encoding.Default.GetString(buffer, 0, dimensione);
                return Utilita.ConvertiToDouble(stringa);
             }
             set
             {
 
                 int dimensione = value.ToString().ToCharArray().Length;
-                byte[] parametro = new byte[dimensione];
 
-                parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
+                byte[] parametro = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(), 0, dimensione);
 
                 MxSpxDllImport.mxSetVar(idConnessione, 1432, 0, 0, 0, parametro, dimensione);
             }

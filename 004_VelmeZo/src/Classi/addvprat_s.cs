@@ -49,7 +49,7 @@ namespace VelmeZo.Classi
 				// The getter and setter must pass the same field number, 1326, or writes land in a
 				// field other than the one read. The row goes through unchecked and the two zeros
 				// are always fixed.
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1326,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1326,riga,0,0,risposta,ref lunghezzaRisposta);
 				// Only the first lunghezzaRisposta bytes are decoded and the rest of the 256-byte
 				// buffer is ignored. If the call leaves the length at 0, the result is an empty
 				// string. A length below 0 or above 256 makes GetString throw
@@ -61,14 +61,13 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
 				// Encoding.Default is the machine's ANSI code page under .NET Framework, so the
 				// bytes sent depend on the host. Characters that code page lacks are replaced
 				// before they reach the engine.
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// A null value throws NullReferenceException at ToCharArray, before anything is
 				// sent. An empty string sends a zero-length buffer with length 0.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1326,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1326,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -98,7 +97,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1327,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1327,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -106,9 +105,8 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1327,riga,0,0,risposta,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1327,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -138,7 +136,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1328,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1328,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -146,9 +144,8 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1328,riga,0,0,risposta,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1328,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -182,7 +179,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1329,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1329,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				// The reply text goes to Utilita.ConvertiToDouble, and an empty reply reaches it
 				// as an empty string.
@@ -192,14 +189,13 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
 				// value.ToString() uses the current thread culture, so 1234.5 is sent as "1234.5"
 				// under en-US and as "1234,5" under it-IT. Reading back depends on
 				// ConvertiToDouble accepting the same form. On .NET Framework the default format
 				// keeps 15 significant digits, so 0.1 + 0.2 is sent as "0.3".
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1329 here must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1329,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1329,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -233,7 +229,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1330,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1330,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -241,10 +237,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1330 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1330,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1330,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -277,7 +272,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1331,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1331,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -285,10 +280,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1331 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1331,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1331,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -321,7 +315,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1332,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1332,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -329,10 +323,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1332 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1332,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1332,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -365,7 +358,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1333,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1333,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -373,10 +366,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1333 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1333,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1333,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -410,7 +402,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1338,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1338,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -418,10 +410,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1338 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1338,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1338,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -454,7 +445,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1339,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1339,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -462,10 +453,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1339 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1339,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1339,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -498,7 +488,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1340,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1340,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -506,10 +496,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1340 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1340,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1340,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -542,7 +531,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1341,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1341,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -550,10 +539,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1341 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1341,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1341,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -587,7 +575,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1342,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1342,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -595,10 +583,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1342 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1342,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1342,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -631,7 +618,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1343,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1343,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -639,10 +626,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1343 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1343,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1343,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -675,7 +661,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1344,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1344,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -683,10 +669,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1344 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1344,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1344,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -720,7 +705,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1346,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1346,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -728,10 +713,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1346 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1346,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1346,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -764,7 +748,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1347,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1347,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -772,10 +756,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1347 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1347,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1347,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -808,7 +791,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1348,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1348,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -816,10 +799,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1348 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1348,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1348,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -852,7 +834,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1349,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1349,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -860,10 +842,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1349 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1349,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1349,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -896,7 +877,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1351,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1351,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -904,10 +885,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1351 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1351,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1351,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -940,7 +920,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1352,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1352,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -948,10 +928,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1352 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1352,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1352,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -984,7 +963,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1353,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1353,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -992,10 +971,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1353 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1353,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1353,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1028,7 +1006,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1354,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1354,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1036,10 +1014,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1354 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1354,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1354,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1072,7 +1049,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1355,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1355,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1080,10 +1057,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1355 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1355,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1355,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1116,7 +1092,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1356,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1356,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1124,10 +1100,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1356 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1356,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1356,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1160,7 +1135,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1357,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1357,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1168,10 +1143,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1357 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1357,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1357,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1204,7 +1178,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1358,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1358,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1212,10 +1186,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1358 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1358,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1358,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1248,7 +1221,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1359,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1359,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1256,10 +1229,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1359 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1359,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1359,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1292,7 +1264,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1364,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1364,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1300,10 +1272,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1364 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1364,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1364,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1336,7 +1307,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1365,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1365,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1344,10 +1315,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1365 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1365,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1365,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1381,7 +1351,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1366,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1366,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1389,10 +1359,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1366 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1366,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1366,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1425,7 +1394,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1367,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1367,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -1433,10 +1402,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1367 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1367,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1367,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1469,7 +1437,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1368,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1368,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1477,10 +1445,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1368 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1368,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1368,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1513,7 +1480,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1370,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1370,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1521,10 +1488,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1370 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1370,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1370,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1557,7 +1523,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1371,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1371,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1565,10 +1531,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1371 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1371,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1371,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1601,7 +1566,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1372,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1372,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return risultato;
 			}
@@ -1609,10 +1574,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0,lunghezzaRisposta);
 				// Field 1372 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1372,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1372,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}
@@ -1646,7 +1610,7 @@ namespace VelmeZo.Classi
 				int lunghezzaRisposta = 0;
 				byte[] risposta = new byte[256];
 
-				MxSpxDllImport.mxGetVar(this.idConnessione,(int)1373,riga,0,0,risposta,ref lunghezzaRisposta);
+				MxSpxDllImport.mxGetVar(this.idConnessione,1373,riga,0,0,risposta,ref lunghezzaRisposta);
 				risultato = System.Text.Encoding.Default.GetString(risposta,0,lunghezzaRisposta);
 				return Utilita.ConvertiToDouble(risultato);
 			}
@@ -1654,10 +1618,9 @@ namespace VelmeZo.Classi
 			{
 				//calcola la lunghezza del buffer in byte e trasferisce i dati
 				int lunghezzaRisposta = value.ToString().ToCharArray().Length;
-				byte[] risposta = new byte[lunghezzaRisposta];
-				risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
+				byte[] risposta = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0,lunghezzaRisposta);
 				// Field 1373 must match the getter's number.
-				MxSpxDllImport.mxSetVar(this.idConnessione,(int)1373,riga,0,0,risposta,lunghezzaRisposta);
+				MxSpxDllImport.mxSetVar(this.idConnessione,1373,riga,0,0,risposta,lunghezzaRisposta);
 			}
 		}
 	}

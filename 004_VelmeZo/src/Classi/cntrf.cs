@@ -45,9 +45,7 @@ namespace VelmeZo.Classi
 				// A null value throws NullReferenceException here, before anything reaches
 				// mxSetVar. An empty string gives length 0 and an empty write.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				// The length handed to mxSetVar is the character count taken above. It equals the
 				// encoded byte count only when Encoding.Default maps each character to one byte,
 				// e.g. "ABC" gives 3 characters and 3 bytes.
@@ -95,9 +93,7 @@ namespace VelmeZo.Classi
 			{
 				// value must not be null, and the length sent is its character count.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ABCATD_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -142,9 +138,7 @@ namespace VelmeZo.Classi
 			{
 				// A null value fails here, before the write, so the stored row stays as it was.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ABDTC_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -190,9 +184,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ABDTU_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -238,9 +230,7 @@ namespace VelmeZo.Classi
 				// The length counts characters, which matches bytes only for single-byte code
 				// pages.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COADT_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -288,12 +278,10 @@ namespace VelmeZo.Classi
 				// The character count comes from the culture-formatted text, so it varies with the
 				// culture and the digits produced, e.g. 0.1 gives "0.1" or "0,1", 3 characters.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
 				// value.ToString() formats with the current thread culture, so the text written
 				// depends on it. For example, 1234.5 is sent as "1234,5" under an Italian culture
 				// and as "1234.5" under the invariant one, 6 characters either way.
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COAIM, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -339,9 +327,7 @@ namespace VelmeZo.Classi
 				// The text written is value.ToString() in the current culture, so the decimal
 				// separator depends on that culture.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COAPE, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -385,9 +371,7 @@ namespace VelmeZo.Classi
 			{
 				// A null value throws before the native write. An empty string writes zero bytes.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COADE_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -431,9 +415,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COALL_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -477,9 +459,7 @@ namespace VelmeZo.Classi
 			{
 				// The length sent is the character count of value.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COTPS_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -523,9 +503,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COTPR_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -570,9 +548,7 @@ namespace VelmeZo.Classi
 				// The length depends on the culture-formatted text, e.g. 12.5 gives "12,5" or
 				// "12.5", 4 characters.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.CORAP, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -617,9 +593,7 @@ namespace VelmeZo.Classi
 				// ToString() uses the current culture, so readers of this row see that culture's
 				// decimal separator.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.CORAV, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -663,9 +637,7 @@ namespace VelmeZo.Classi
 			{
 				// A null value fails here, before anything is written.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COSCA_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -709,9 +681,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.COTPP_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -756,9 +726,7 @@ namespace VelmeZo.Classi
 				// The character count is also the byte count only when Encoding.Default is
 				// single-byte.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.CODEP_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -802,9 +770,7 @@ namespace VelmeZo.Classi
 			{
 				// The length comes from the current-culture text of value.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADDVDID, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -848,9 +814,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADTIPO, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -894,9 +858,7 @@ namespace VelmeZo.Classi
 			{
 				// A null value throws here, and an empty string writes length 0.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPCCOD_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -941,9 +903,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPCTIPC_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -987,9 +947,7 @@ namespace VelmeZo.Classi
 			{
 				// The length sent is the character count of value.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPCCAL_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1033,9 +991,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPCRIC_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1079,9 +1035,7 @@ namespace VelmeZo.Classi
 			{
 				// A null value fails before the native write.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPCPRO_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1125,9 +1079,7 @@ namespace VelmeZo.Classi
 			{
 				// The text and its length depend on the current culture's number format.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPCONA, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1171,9 +1123,7 @@ namespace VelmeZo.Classi
 			{
 				// The length comes from culture-formatted text, e.g. 3.25 gives 4 characters.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPCCST, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1217,9 +1167,7 @@ namespace VelmeZo.Classi
 			{
 				// The character count is sent as the length.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNDRE_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1263,9 +1211,7 @@ namespace VelmeZo.Classi
 			{
 				// ToString() follows the current culture, so the separator written varies with it.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNPRN, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1309,9 +1255,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNCAU_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1355,9 +1299,7 @@ namespace VelmeZo.Classi
 			{
 				// A null value throws here, and nothing is written.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNTDE_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1401,9 +1343,7 @@ namespace VelmeZo.Classi
 			{
 				// The length counts characters, not encoded bytes.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNRPR_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1447,9 +1387,7 @@ namespace VelmeZo.Classi
 			{
 				// The length comes from the current-culture text of value.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNSPR, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1493,9 +1431,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNNPR, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1539,9 +1475,7 @@ namespace VelmeZo.Classi
 			{
 				// The culture decides the decimal separator and so the text written.
 				int lunghezza = value.ToString().ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToString().ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNNDO, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1585,9 +1519,7 @@ namespace VelmeZo.Classi
 			{
 				// A null value fails before the write, and an empty one writes length 0.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADPNDDO_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1631,9 +1563,7 @@ namespace VelmeZo.Classi
 			set 
 			{
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADARCOD_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1678,9 +1608,7 @@ namespace VelmeZo.Classi
 				// The character count is sent as the length, which matches bytes under a
 				// single-byte code page.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADARDES_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
@@ -1724,9 +1652,7 @@ namespace VelmeZo.Classi
 			{
 				// A null value throws here, before anything reaches mxSetVar.
 				int lunghezza = value.ToCharArray().Length;
-				byte[] buffer;
-				buffer = new byte[lunghezza];
-				buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
+				byte[] buffer = System.Text.Encoding.Default.GetBytes(value.ToCharArray(),0, lunghezza); 
 				MxSpxDllImport.mxSetVar(idConnessione, (int) Enums.Variabili.ADARALT_S, riga, 0, 0, buffer, lunghezza );
 			}
 			     
