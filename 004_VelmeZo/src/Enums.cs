@@ -5,7 +5,7 @@ namespace VelmeZo
 		/// <summary>
 		/// Numbers of the session variables read and written by the accessors in Classi/cntrf.cs.
 		/// The repo does not hold the server's numbers: each takes 2000 plus its field's position
-		/// (from 0) in MxSpxDotNet.cs, the rule of Classi/variabili.cs.
+		/// (from 0) in MxSpxDotNet.Matrici.cs, the rule of Classi/variabili.cs.
 		/// </summary>
 		public enum Variabili
 		{

@@ -3,7 +3,7 @@ namespace VelmeZo.Classi
 	// The row accessors of MxSpxDotNet that cntrf.cs and addvprat_s.cs do not define, in field
 	// order. Each names its variable number; the internal constructor binds it to the session and
 	// the public one throws (see MxSpxVariabile). The repo does not hold the server's numbers for
-	// these variables: each takes 2000 plus its field's position (from 0) in MxSpxDotNet.cs, clear
+	// these variables: each takes 2000 plus its field's position (from 0) in MxSpxDotNet.Matrici.cs, clear
 	// of the 1308-1599 used by the properties and addvprat_s.cs. Against a real server they must
 	// be the server's numbers.
 	public class pcmes : MxSpxNumero { internal pcmes(int idConn) : base(idConn, 2000) { } public pcmes() { } }

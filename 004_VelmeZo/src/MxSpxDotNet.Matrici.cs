@@ -7,7 +7,7 @@ namespace VelmeZo
     {
 
 	/// <summary>
-	/// Every field below is assigned by the MxSpxDotNet constructor (MxSpxDotNet.2.cs), bound to
+	/// Every field below is assigned by the MxSpxDotNet constructor (MxSpxDotNet.Costruttore.cs), bound to
 	/// the session's idConnessione. The fields have no initializers, so they are still null while
 	/// the MxSpxPadre constructor runs.
 	/// </summary>
@@ -281,7 +281,7 @@ namespace VelmeZo
 	public olare_s     OLARE_S;
         /// <summary>
         /// Irregular indentation in parts of this list has no effect on order or meaning. The
-        /// constructor in MxSpxDotNet.2.cs decides the order of creation.
+        /// constructor in MxSpxDotNet.Costruttore.cs decides the order of creation.
         /// </summary>
         public mmstrigapv_s   MMSTRIGAPV_S;
 	public mmpsi_s     MMPSI_S;
