@@ -144,52 +144,52 @@ namespace Ordini.Dati
             return ag;
         }
 
-        public delegate void MostraMesaggioDelegate(string mess);
+        public delegate void MostraMessaggioDelegate(string mess);
 
         /// <summary>
         /// Update procedures run first and agent files are written afterwards, so the files are
         /// built from data the procedures have already refreshed.
         /// </summary>
-        public static void PreparazioneAgenti(ProviderSectionControl provider1, CurrencyManager bindingAgenti, MostraMesaggioDelegate mostra)
+        public static void PreparazioneAgenti(ProviderSectionControl provider1, CurrencyManager bindingAgenti, MostraMessaggioDelegate mostra)
         {
 
-            var l = new Conversione.Dati.List_PaAg__Export();
+            var esportazioni = new Conversione.Dati.List_PaAg__Export();
 
-            provider1.GetProvider().Load(l.Query(), l);
+            provider1.GetProvider().Load(esportazioni.Query(), esportazioni);
 
-            string val = "";
+            string procedura = "";
 
-            foreach (var x in l)
+            foreach (var esportazione in esportazioni)
             {
                 // Only rows with Aggiornamento set run their procedures, in the fixed order
                 // Pulizia, Inserimento, then Query3 to Query6.
-                if (x.Aggiornamento)
+                if (esportazione.Aggiornamento)
                 {
                     for (int i = 1; i <= 6; i++)
                     {
                         switch (i)
                         {
-                            case 1: val = x.Pulizia;
+                            case 1: procedura = esportazione.Pulizia;
                                 break;
-                            case 2: val = x.Inserimento;
+                            case 2: procedura = esportazione.Inserimento;
                                 break;
-                            case 3: val = x.Query3;
+                            case 3: procedura = esportazione.Query3;
                                 break;
-                            case 4: val = x.Query4;
+                            case 4: procedura = esportazione.Query4;
                                 break;
-                            case 5: val = x.Query5;
+                            case 5: procedura = esportazione.Query5;
                                 break;
-                            case 6: val = x.Query6;
+                            case 6: procedura = esportazione.Query6;
                                 break;
 
                         }
 
                         // An empty or null slot is skipped; every filled slot runs as a stored
                         // procedure on the local provider.
-                        if (!String.IsNullOrEmpty(val))
+                        if (!String.IsNullOrEmpty(procedura))
                         {
-                            DbHelper.ExecuteNonQuery(provider1.GetProvider(), CommandType.StoredProcedure, val);
-                            if (mostra != null) mostra(String.Format("Eseguita Procedura {0} su {1}", val, x.TabellaAccess));
+                            DbHelper.ExecuteNonQuery(provider1.GetProvider(), CommandType.StoredProcedure, procedura);
+                            if (mostra != null) mostra(String.Format("Eseguita Procedura {0} su {1}", procedura, esportazione.TabellaAccess));
                         }
                     }
                 }
@@ -203,13 +203,13 @@ namespace Ordini.Dati
                     // between agents.
                     bindingAgenti.Position = i;
                     Application.DoEvents();
-                    var a = bindingAgenti.Current as Dati_Agente;
+                    var agente = bindingAgenti.Current as Dati_Agente;
 
                     // Agents with no agent code or no handheld code get no files.
-                    if (String.IsNullOrEmpty(a.CodiceAgente) || String.IsNullOrEmpty(a.CodicePalmare)) continue;
+                    if (String.IsNullOrEmpty(agente.CodiceAgente) || String.IsNullOrEmpty(agente.CodicePalmare)) continue;
 
-                    if (mostra != null) mostra(String.Format("Inizio aggiornamento dati per {0}", a.CognomeNome));
-                    CreaDatiClick(a, provider1);
+                    if (mostra != null) mostra(String.Format("Inizio aggiornamento dati per {0}", agente.CognomeNome));
+                    CreaDatiClick(agente, provider1);
                     if (mostra != null) mostra("Eseguito!");
                 }
             }
@@ -222,9 +222,9 @@ namespace Ordini.Dati
             // This switch is static and is left on after the method returns.
             DataManager.Framework.Configuration.ConfigurationManager.TrackSQL = true;
 
-            var pathfisico = Dati_Generali.Info().DirCartellaAgenti;
+            var pathCartellaAgenti = Dati_Generali.Info().DirCartellaAgenti;
 
-            var pathAg = pathfisico + Path.DirectorySeparatorChar + agente.CodiceAgenteClick;
+            var pathAg = pathCartellaAgenti + Path.DirectorySeparatorChar + agente.CodiceAgenteClick;
             var pathFisico = pathAg + Path.DirectorySeparatorChar + Dati_Generali.Info().DirTrasmissione + Path.DirectorySeparatorChar;
             var pathRicezione = pathAg + Path.DirectorySeparatorChar + Dati_Generali.Info().DirRicezione + Path.DirectorySeparatorChar;
             var pathTemp = pathAg + Path.DirectorySeparatorChar + "Temp" + Path.DirectorySeparatorChar;
@@ -236,17 +236,17 @@ namespace Ordini.Dati
             // every other agent in the same area.
             if (agente.CapoArea)
             {
-                var l = new List_Dati_Agente();
-                l.LoadList();
+                var agenti = new List_Dati_Agente();
+                agenti.LoadList();
 
-                for (int i = 0; i < l.Count; i++)
+                for (int i = 0; i < agenti.Count; i++)
                 {
-                    var a = l[i];
+                    var altroAgente = agenti[i];
                     // The manager's own code is excluded here because it is already the first
                     // condition of every query below.
-                    if (!String.IsNullOrEmpty(a.CodiceAgente) && a.Area == agente.Area && a.CodiceAgente != agente.CodiceAgente)
+                    if (!String.IsNullOrEmpty(altroAgente.CodiceAgente) && altroAgente.Area == agente.Area && altroAgente.CodiceAgente != agente.CodiceAgente)
                     {
-                        listaAgenti.Add(a.CodiceAgente);
+                        listaAgenti.Add(altroAgente.CodiceAgente);
                     }
                 }
             }
@@ -255,7 +255,7 @@ namespace Ordini.Dati
 
             // Each directory in the chain is created when missing, so a new agent folder works on
             // first use.
-            if (!Directory.Exists(pathfisico)) Directory.CreateDirectory(pathfisico);
+            if (!Directory.Exists(pathCartellaAgenti)) Directory.CreateDirectory(pathCartellaAgenti);
             if (!Directory.Exists(pathAg)) Directory.CreateDirectory(pathAg);
             if (!Directory.Exists(pathFisico)) Directory.CreateDirectory(pathFisico);
             if (!Directory.Exists(pathRicezione)) Directory.CreateDirectory(pathRicezione);
@@ -289,8 +289,7 @@ namespace Ordini.Dati
                                  select new Tabelle() { Tiporec = "PAG", Codice = c.CodicePagamento.ToString("#"), Descr = c.Descrizione, Valore = 0 });
             }
 
-            var t = new FileHelperEngine<Tabelle>();
-            t.WriteFile(pathFisico + "Tabelle.txt", tabelle.ToArray());
+            new FileHelperEngine<Tabelle>().WriteFile(pathFisico + "Tabelle.txt", tabelle.ToArray());
 
             #endregion
 
@@ -298,7 +297,6 @@ namespace Ordini.Dati
             
             using (var clienti = new List_Cliente())
             {
-                var c = new Cliente();
                 clienti.Query().Clear();
                 clienti.Query().Where.Add(List_Cliente.BaseObj.m_CodiceAgente, SqlOperator.Equal, agente.CodiceAgente);
 
@@ -306,17 +304,15 @@ namespace Ordini.Dati
                 // grouping is needed.
                 if (listaAgenti.Count > 0)
                 {
-                    foreach (var x in listaAgenti)
+                    foreach (var codage in listaAgenti)
                     {
-                        var codage = x;
                         clienti.Query().Where.Add(SqlConnector.Or, List_Cliente.BaseObj.m_CodiceAgente, SqlOperator.Equal, codage);
                     }
                 }
 
                 provider1.GetProvider().Load(clienti);
 
-                var t2 = new FileHelperEngine<Clienti>();
-                t2.WriteFile(pathFisico + "Clienti.txt", (from cl in clienti
+                new FileHelperEngine<Clienti>().WriteFile(pathFisico + "Clienti.txt", (from cl in clienti
                                                           select new Clienti()
                                                                      {
                                                                          Codcli = ToCodiceCliente(cl.Codice),
@@ -350,17 +346,15 @@ namespace Ordini.Dati
 
                 if (listaAgenti.Count > 0)
                 {
-                    foreach (var x in listaAgenti)
+                    foreach (var codage in listaAgenti)
                     {
-                        var codage = x;
                         pscad.Query().Where.Add(SqlConnector.Or, List_Pscad.BaseObj.m_Codage, SqlOperator.Equal, codage);
                     }
                 }
 
                 provider1.GetProvider().Load(pscad);
 
-                var t3 = new FileHelperEngine<Partite>();
-                t3.WriteFile(pathFisico + "Partite.txt", (from c in pscad
+                new FileHelperEngine<Partite>().WriteFile(pathFisico + "Partite.txt", (from c in pscad
                                                           where c.Totadoc != 0 && c.Totale != 0
                                                           select new Partite()
                                                                      {
@@ -382,8 +376,7 @@ namespace Ordini.Dati
                 articoli.Query().Clear();
                 provider1.GetProvider().Load(articoli);
 
-                var t4 = new FileHelperEngine<Articoli>();
-                t4.WriteFile(pathFisico + "Articoli.txt",(from c in articoli
+                new FileHelperEngine<Articoli>().WriteFile(pathFisico + "Articoli.txt",(from c in articoli
                                                           select new Articoli()
                                                                      {
                                                                          Codart = c.Codice,
@@ -436,12 +429,11 @@ namespace Ordini.Dati
 
             using (var prt = new List_Prt())
             {
-                var p = new Prt();
                 prt.Query().Clear();
                 // Promotions that ended up to three days ago are still sent.
-                var dtz = DateTime.Today.AddDays(-3);
+                var dataFineMinima = DateTime.Today.AddDays(-3);
 
-                prt.Query().Where.Add(List_Prt.BaseObj.m_DataFine, SqlOperator.GreaterEqual,dtz);
+                prt.Query().Where.Add(List_Prt.BaseObj.m_DataFine, SqlOperator.GreaterEqual,dataFineMinima);
                 prt.Query().Where.Add(List_Prt.BaseObj.m_Tipo, SqlOperator.Equal, "P");
 
                 // The agent conditions are built as a separate collection and added with And, so
@@ -451,9 +443,8 @@ namespace Ordini.Dati
 
                 if (listaAgenti.Count > 0)
                 {
-                    foreach (var x in listaAgenti)
+                    foreach (var codage in listaAgenti)
                     {
-                        var codage = x;
                         where.Add(SqlConnector.Or, List_Prt.BaseObj.m_CodiceAgente, SqlOperator.Equal, codage);
                     }
                 }
@@ -480,8 +471,7 @@ namespace Ordini.Dati
                                            }).ToArray());
             }
 
-            var t5 = new FileHelperEngine<Listini>();
-            t5.WriteFile(pathFisico + "Listini.txt", txt.ToArray());
+            new FileHelperEngine<Listini>().WriteFile(pathFisico + "Listini.txt", txt.ToArray());
 
             #endregion
 
@@ -528,21 +518,18 @@ namespace Ordini.Dati
             }
 
 
-            var t6 = new FileHelperEngine<Giacenze>();
-            t6.WriteFile(pathFisico + "Giacenze.txt", txtgiac.ToArray());
+            new FileHelperEngine<Giacenze>().WriteFile(pathFisico + "Giacenze.txt", txtgiac.ToArray());
 
-            var t7 = new FileHelperEngine<Lotti>();
-            t7.WriteFile(pathFisico + "Lotti.txt", txtlot.ToArray());
+            new FileHelperEngine<Lotti>().WriteFile(pathFisico + "Lotti.txt", txtlot.ToArray());
             #endregion
 
             #region [ Sconti.txt ]
             using (var prt = new List_Prt())
             {
-                var p = new Prt();
                 prt.Query().Clear();
-                var dtz = DateTime.Today.AddDays(-3);
+                var dataFineMinima = DateTime.Today.AddDays(-3);
 
-                prt.Query().Where.Add(List_Prt.BaseObj.m_DataFine, SqlOperator.GreaterEqual, dtz);
+                prt.Query().Where.Add(List_Prt.BaseObj.m_DataFine, SqlOperator.GreaterEqual, dataFineMinima);
                 // Sconti.txt uses the same agent and date filters as the promotions above, but for
                 // type "S" rows.
                 prt.Query().Where.Add(List_Prt.BaseObj.m_Tipo, SqlOperator.Equal, "S");
@@ -552,9 +539,8 @@ namespace Ordini.Dati
 
                 if (listaAgenti.Count > 0)
                 {
-                    foreach (var x in listaAgenti)
+                    foreach (var codage in listaAgenti)
                     {
-                        var codage = x;
                         where.Add(SqlConnector.Or, List_Prt.BaseObj.m_CodiceAgente, SqlOperator.Equal, codage);
                     }
                 }
@@ -563,8 +549,7 @@ namespace Ordini.Dati
 
                 provider1.GetProvider().Load(prt);
 
-                var t8 = new FileHelperEngine<Sconti>();
-                t8.WriteFile(pathFisico + "Sconti.txt", (from c in prt
+                new FileHelperEngine<Sconti>().WriteFile(pathFisico + "Sconti.txt", (from c in prt
                                                                  select new Sconti()
                                                                  {
                                                                      Codcli = ToCodiceCliente(c.CodiceCliente),

@@ -25,32 +25,30 @@ namespace Ordini.Dati.ClickDB
         // With Segno set, the last character is the sign and everything before it is the digits.
         // An empty field reads as "0" with sign "+".
         string dafarenumero = from;
-        string segnon = "+";
+        string carattereSegno = "+";
         decimal risultato = 0;
         if (Segno)
         {
             dafarenumero = from.Length > 0 ? from.Substring(0, from.Length - 1) : "0";
-            segnon = from.Length > 0 ? from.Substring(from.Length - 1, 1) : "+";
+            carattereSegno = from.Length > 0 ? from.Substring(from.Length - 1, 1) : "+";
         }
         // A failed parse leaves risultato at 0, so blank or malformed fields give 0 instead of
         // throwing. Parsing uses the current culture.
         decimal.TryParse(dafarenumero, out risultato);
         // Moves the decimal point. For example, 1234 with Decimals=2 gives 12.34. Only a "-" sign
         // makes the result negative; any other last character counts as positive.
-        decimal numero = Convert.ToDecimal(risultato / (decimal)Math.Pow(10, this.Decimals)) * (segnon == "-" ? -1 : 1);
-        return numero;
+        return risultato / (decimal)Math.Pow(10, this.Decimals) * (carattereSegno == "-" ? -1 : 1);
     }
 
     public override string FieldToString(object fieldValue)
     {
         // Scales the absolute value to an integer. Math.Round on a decimal rounds halves to even,
         // so -12.345 with Decimals=2 gives 1234.5, which rounds to 1234.
-        decimal fieldTolog = Math.Round(Math.Abs(Convert.ToDecimal(fieldValue)) * (decimal)Math.Pow(10, this.Decimals));
+        decimal valoreScalato = Math.Round(Math.Abs(Convert.ToDecimal(fieldValue)) * (decimal)Math.Pow(10, this.Decimals));
         string segno = (Convert.ToDecimal(fieldValue) < 0 ? "-" : "+");
         // With Segno set, one character of Lung is kept for the trailing sign, so the digits get
         // Lung-1 characters.
-        string ritorno = (Segno ? (fieldTolog.ToString("G0").PadChopLeft(this.Lung-1) + segno) : fieldTolog.ToString("G0").PadChopLeft(this.Lung));
-        return ritorno;
+        return (Segno ? (valoreScalato.ToString("G0").PadChopLeft(this.Lung-1) + segno) : valoreScalato.ToString("G0").PadChopLeft(this.Lung));
     }
   }
 
@@ -69,17 +67,16 @@ namespace Ordini.Dati.ClickDB
       public override object StringToField(string from)
       {
           string dafarenumero = from;
-          string segnon = "+";
+          string carattereSegno = "+";
           int risultato = 0;
           if (Segno)
           {
               dafarenumero = from.Length > 0 ? from.Substring(0, from.Length - 1) : "0";
-              segnon = from.Length > 0 ? from.Substring(from.Length - 1, 1) : "+";
+              carattereSegno = from.Length > 0 ? from.Substring(from.Length - 1, 1) : "+";
           }
           // A failed parse leaves 0, as in the decimal version.
           int.TryParse(dafarenumero, out risultato);
-          int numero = Convert.ToInt32(risultato / (int)Math.Pow(10, this.Decimals)) * (segnon == "-" ? -1 : 1);
-          return numero;
+          return risultato / (int)Math.Pow(10, this.Decimals) * (carattereSegno == "-" ? -1 : 1);
       }
   }
 

@@ -35,7 +35,6 @@ namespace Ordini.Dati.ClickDB
         public static string ParteIntera(this string str, int inizio, int length)
         {
             str = str ?? "";
-	        string ret = "";
 	        if (inizio == 0)
             {
 		        // Word breaking applies only when the character just past the cut is not a space,
@@ -45,8 +44,7 @@ namespace Ordini.Dati.ClickDB
 			        // If there is no space in the first part, indice is -1 and the result is
 			        // length spaces. For example, "ciao mondo" with 7 gives "ciao   ".
 			        int indice = str.Substring(0, length).LastIndexOf(' ');
-			        ret = PadChopRight(str.Substring(0, indice + 1), length);
-			        return ret;
+			        return PadChopRight(str.Substring(0, indice + 1), length);
 		        }
                 else
                     return PadChopRight(str, length);
@@ -57,8 +55,7 @@ namespace Ordini.Dati.ClickDB
                 // inizio 7, s is "ciao" and the rest is " mondo", which keeps its leading space.
                 string s = ParteIntera(str, 0, inizio).TrimEnd();
                 int lengthr = str.Length - s.Length;
-		        ret = lengthr > 0 ? PadChopRight(str.Substring(s.Length, lengthr), length) : "";
-		        return ret;
+		        return lengthr > 0 ? PadChopRight(str.Substring(s.Length, lengthr), length) : "";
 	        }
         }
     }

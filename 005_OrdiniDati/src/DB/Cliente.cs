@@ -332,8 +332,8 @@ namespace Ordini.Dati.DB
                 {
                     m_CodPagAbituale.Value = value.CodicePagamento;
                     // Reading the property back calls BindRelated and LazyLoad for the new code.
-                    // The local variable itself is not used.
-                    TipiPag value2 = LinkTo_Tpg;
+                    // The value itself is not used.
+                    _ = LinkTo_Tpg;
                 }
             }
         }
@@ -457,8 +457,7 @@ namespace Ordini.Dati.DB
                 // The placeholders are out of order on purpose so the lines read Saldo, Scaduto,
                 // Scadere, Incassato. Index 1 is Pagato. The amounts use the current culture's
                 // currency format.
-                string descr = string.Format("Saldo={0:C2}\r\nScaduto={2:C2}\r\nScadere={3:C2}\r\nIncassato={1:C2}", TotSaldo, Pagato, Scaduto, Scadere);
-                return descr;
+                return string.Format("Saldo={0:C2}\r\nScaduto={2:C2}\r\nScadere={3:C2}\r\nIncassato={1:C2}", TotSaldo, Pagato, Scaduto, Scadere);
             }
             set { ; }
         }
@@ -494,15 +493,14 @@ namespace Ordini.Dati.DB
                 // white.
                 int colore = Utilities.StringToInt(Colore);
                 if (colore == 0) return System.Drawing.Color.White;
-                // The value is split into bytes from lowest to highest: c1 is red, c2 is green, c3
-                // is blue. For example, 255 gives (255,0,0), which is red, and 65280 gives green.
-                int c1 = (colore % 256);
-                int c2 = ((colore / 256) % 256);
-                int c3 = ((colore / 256) / 256) % 256;
+                // The value is split into bytes from lowest to highest: red, green, blue. For example, 255 gives (255,0,0), which is red, and 65280 gives green.
+                int rosso = (colore % 256);
+                int verde = ((colore / 256) % 256);
+                int blu = ((colore / 256) / 256) % 256;
 
                 // FromArgb takes red, green, blue in that order. The % 256 on every byte keeps
                 // each argument within 0–255 for positive values.
-                return System.Drawing.Color.FromArgb(c1, c2, c3);
+                return System.Drawing.Color.FromArgb(rosso, verde, blu);
             }
         }
 

@@ -58,11 +58,7 @@ namespace Ordini.Dati.DB
 		internal const string _ServerPOP3 = "ServerPOP3";
 		internal const string _ServerSMTP = "ServerSMTP";
 		internal const string _PrezziVariabiliSoloAumento = "PrezziVariabiliSoloAumento";
-		/// <summary>
-		/// The constant and the property below use different names, but both read and write the
-		/// column MaxPercentualeAbbassamentoPrezzi; changing this string renames the stored column.
-		/// </summary>
-		internal const string _MaxPercentualeAumentoPrezzi = "MaxPercentualeAbbassamentoPrezzi";
+		internal const string _MaxPercentualeAbbassamentoPrezzi = "MaxPercentualeAbbassamentoPrezzi";
 		internal const string _Sconto1Variabile = "Sconto1Variabile";
 		internal const string _Sconto2Variabile = "Sconto2Variabile";
 		internal const string _Sconto3Variabile = "Sconto3Variabile";
@@ -232,8 +228,8 @@ namespace Ordini.Dati.DB
 		/// Decimal with precision 2; values with more decimals depend on how the column type stores
 		/// them.
 		/// </summary>
-		[TableColumn(_MaxPercentualeAumentoPrezzi, MaxLength = 0, Precision = 2)]
-		internal ColumnDecimal m_MaxPercentualeAumentoPrezzi = new ColumnDecimal();
+		[TableColumn(_MaxPercentualeAbbassamentoPrezzi, MaxLength = 0, Precision = 2)]
+		internal ColumnDecimal m_MaxPercentualeAbbassamentoPrezzi = new ColumnDecimal();
 		
 		[TableColumn(_Sconto1Variabile, MaxLength=2, NotNull=false)]		
 		internal ColumnBool m_Sconto1Variabile = new ColumnBool();
@@ -659,15 +655,11 @@ namespace Ordini.Dati.DB
 			set { m_PrezziVariabiliSoloAumento.Value = value; }
 		}	
 		
-		/// <summary>
-		/// The property name matches the stored column name, while the backing field keeps the
-		/// other name; both refer to the same value.
-		/// </summary>
-		[PropertyColumn(_MaxPercentualeAumentoPrezzi, DisplayName = "MaxPercentualeAbbassamentoPrezzi", Description = "MaxPercentualeAbbassamentoPrezzi")]
+		[PropertyColumn(_MaxPercentualeAbbassamentoPrezzi, DisplayName = "MaxPercentualeAbbassamentoPrezzi", Description = "MaxPercentualeAbbassamentoPrezzi")]
 		public decimal MaxPercentualeAbbassamentoPrezzi
 		{
-			get { return m_MaxPercentualeAumentoPrezzi.Value ; }
-			set { m_MaxPercentualeAumentoPrezzi.Value = value; }
+			get { return m_MaxPercentualeAbbassamentoPrezzi.Value ; }
+			set { m_MaxPercentualeAbbassamentoPrezzi.Value = value; }
 		}	
 		
 		[PropertyColumn(_Sconto1Variabile, DisplayName = "Sconto1Variabile", Description = "Sconto1Variabile")]
@@ -798,8 +790,7 @@ namespace Ordini.Dati.DB
 				// The value PadChopRight(3) gives for CodiceAgente is used when no explicit value
 				// is stored. Only IsNullOrEmpty is checked here, so a stored value made only of
 				// spaces is not treated as empty and reads back as an empty string after TrimEnd.
-				string codice = !string.IsNullOrEmpty(m_CodiceAgenteClick.Value) ? m_CodiceAgenteClick.Value.TrimEnd() : m_CodiceAgente.Value.PadChopRight(3);
-				return codice;
+				return !string.IsNullOrEmpty(m_CodiceAgenteClick.Value) ? m_CodiceAgenteClick.Value.TrimEnd() : m_CodiceAgente.Value.PadChopRight(3);
 			}
 			set 
 			{
@@ -871,7 +862,7 @@ namespace Ordini.Dati.DB
 			base.BindColumn(_ServerPOP3, m_ServerPOP3);
 			base.BindColumn(_ServerSMTP, m_ServerSMTP);
 			base.BindColumn(_PrezziVariabiliSoloAumento, m_PrezziVariabiliSoloAumento);
-			base.BindColumn(_MaxPercentualeAumentoPrezzi, m_MaxPercentualeAumentoPrezzi);
+			base.BindColumn(_MaxPercentualeAbbassamentoPrezzi, m_MaxPercentualeAbbassamentoPrezzi);
 			base.BindColumn(_Sconto1Variabile, m_Sconto1Variabile);
 			base.BindColumn(_Sconto2Variabile, m_Sconto2Variabile);
 			base.BindColumn(_Sconto3Variabile, m_Sconto3Variabile);

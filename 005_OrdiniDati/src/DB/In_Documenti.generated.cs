@@ -112,13 +112,12 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				// Every getter casts the typed column to its generic base and reads Value. The
-				// column object, not this class, holds the current value.
-				return ((Column<int>)m_Id).Value;
+				// The column object, not this class, holds the current value.
+				return m_Id.Value;
 			}
 			set
 			{
-				((Column<int>)m_Id).Value = value;
+				m_Id.Value = value;
 			}
 		}
 
@@ -133,11 +132,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<int>)m_Riga).Value;
+				return m_Riga.Value;
 			}
 			set
 			{
-				((Column<int>)m_Riga).Value = value;
+				m_Riga.Value = value;
 			}
 		}
 
@@ -156,11 +155,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Tiporec).Value;
+				return m_Tiporec.Value;
 			}
 			set
 			{
-				((Column<string>)m_Tiporec).Value = value;
+				m_Tiporec.Value = value;
 			}
 		}
 
@@ -179,11 +178,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<int>)m_Numdoc).Value;
+				return m_Numdoc.Value;
 			}
 			set
 			{
-				((Column<int>)m_Numdoc).Value = value;
+				m_Numdoc.Value = value;
 			}
 		}
 
@@ -202,11 +201,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<int>)m_Serie).Value;
+				return m_Serie.Value;
 			}
 			set
 			{
-				((Column<int>)m_Serie).Value = value;
+				m_Serie.Value = value;
 			}
 		}
 
@@ -224,11 +223,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<System.DateTime>)m_Datdoc).Value;
+				return m_Datdoc.Value;
 			}
 			set
 			{
-				((Column<System.DateTime>)m_Datdoc).Value = value;
+				m_Datdoc.Value = value;
 			}
 		}
 
@@ -247,11 +246,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Impdoc).Value;
+				return m_Impdoc.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Impdoc).Value = value;
+				m_Impdoc.Value = value;
 			}
 		}
 
@@ -266,11 +265,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Codage).Value;
+				return m_Codage.Value;
 			}
 			set
 			{
-				((Column<string>)m_Codage).Value = value;
+				m_Codage.Value = value;
 			}
 		}
 
@@ -285,11 +284,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Codcli).Value;
+				return m_Codcli.Value;
 			}
 			set
 			{
-				((Column<string>)m_Codcli).Value = value;
+				m_Codcli.Value = value;
 			}
 		}
 
@@ -304,11 +303,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_CliClick).Value;
+				return m_CliClick.Value;
 			}
 			set
 			{
-				((Column<string>)m_CliClick).Value = value;
+				m_CliClick.Value = value;
 			}
 		}
 
@@ -323,11 +322,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Codart).Value;
+				return m_Codart.Value;
 			}
 			set
 			{
-				((Column<string>)m_Codart).Value = value;
+				m_Codart.Value = value;
 			}
 		}
 
@@ -342,11 +341,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Codlot).Value;
+				return m_Codlot.Value;
 			}
 			set
 			{
-				((Column<string>)m_Codlot).Value = value;
+				m_Codlot.Value = value;
 			}
 		}
 
@@ -365,13 +364,13 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<System.DateTime>)m_Datsca).Value;
+				return m_Datsca.Value;
 			}
 			// Assigning null stores DateTime.MinValue, the column's "no value" marker, since the
 			// column underneath is a plain DateTime.
 			set
 			{
-				((Column<System.DateTime>)m_Datsca).Value = value.GetValueOrDefault();
+				m_Datsca.Value = value.GetValueOrDefault();
 			}
 		}
 
@@ -390,11 +389,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Qta).Value;
+				return m_Qta.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Qta).Value = value;
+				m_Qta.Value = value;
 			}
 		}
 
@@ -413,11 +412,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Prezzo).Value;
+				return m_Prezzo.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Prezzo).Value = value;
+				m_Prezzo.Value = value;
 			}
 		}
 
@@ -436,11 +435,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Sc1).Value;
+				return m_Sc1.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Sc1).Value = value;
+				m_Sc1.Value = value;
 			}
 		}
 
@@ -455,11 +454,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Sc2).Value;
+				return m_Sc2.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Sc2).Value = value;
+				m_Sc2.Value = value;
 			}
 		}
 
@@ -474,11 +473,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Sc3).Value;
+				return m_Sc3.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Sc3).Value = value;
+				m_Sc3.Value = value;
 			}
 		}
 
@@ -497,11 +496,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Colli).Value;
+				return m_Colli.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Colli).Value = value;
+				m_Colli.Value = value;
 			}
 		}
 
@@ -520,11 +519,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Omaggio).Value;
+				return m_Omaggio.Value;
 			}
 			set
 			{
-				((Column<string>)m_Omaggio).Value = value;
+				m_Omaggio.Value = value;
 			}
 		}
 
@@ -539,11 +538,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Codlis).Value;
+				return m_Codlis.Value;
 			}
 			set
 			{
-				((Column<string>)m_Codlis).Value = value;
+				m_Codlis.Value = value;
 			}
 		}
 
@@ -558,11 +557,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Codiva).Value;
+				return m_Codiva.Value;
 			}
 			set
 			{
-				((Column<string>)m_Codiva).Value = value;
+				m_Codiva.Value = value;
 			}
 		}
 
@@ -580,11 +579,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<System.DateTime>)m_Datcon).Value;
+				return m_Datcon.Value;
 			}
 			set
 			{
-				((Column<System.DateTime>)m_Datcon).Value = value;
+				m_Datcon.Value = value;
 			}
 		}
 
@@ -599,11 +598,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Coddes).Value;
+				return m_Coddes.Value;
 			}
 			set
 			{
-				((Column<string>)m_Coddes).Value = value;
+				m_Coddes.Value = value;
 			}
 		}
 
@@ -618,11 +617,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Codpag).Value;
+				return m_Codpag.Value;
 			}
 			set
 			{
-				((Column<string>)m_Codpag).Value = value;
+				m_Codpag.Value = value;
 			}
 		}
 
@@ -641,11 +640,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Acconto).Value;
+				return m_Acconto.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Acconto).Value = value;
+				m_Acconto.Value = value;
 			}
 		}
 
@@ -660,11 +659,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Sc1cli).Value;
+				return m_Sc1cli.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Sc1cli).Value = value;
+				m_Sc1cli.Value = value;
 			}
 		}
 
@@ -679,11 +678,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<decimal>)m_Sc2cli).Value;
+				return m_Sc2cli.Value;
 			}
 			set
 			{
-				((Column<decimal>)m_Sc2cli).Value = value;
+				m_Sc2cli.Value = value;
 			}
 		}
 
@@ -698,11 +697,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Escluso).Value;
+				return m_Escluso.Value;
 			}
 			set
 			{
-				((Column<string>)m_Escluso).Value = value;
+				m_Escluso.Value = value;
 			}
 		}
 
@@ -717,11 +716,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Estratto).Value;
+				return m_Estratto.Value;
 			}
 			set
 			{
-				((Column<string>)m_Estratto).Value = value;
+				m_Estratto.Value = value;
 			}
 		}
 
@@ -740,14 +739,14 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<string>)m_Note).Value;
+				return m_Note.Value;
 			}
 			// Null is stored as an empty string, and other text is stored with leading and
 			// trailing whitespace removed. Reading back therefore never returns the untrimmed
 			// input, and it returns null only if the column was never set through this property.
 			set
 			{
-				((Column<string>)m_Note).Value = value != null ? value.Trim() : "";
+				m_Note.Value = value != null ? value.Trim() : "";
 			}
 		}
 
@@ -766,11 +765,11 @@ namespace Ordini.Dati.DB
 		{
 			get
 			{
-				return ((Column<int>)m_Magazzino).Value;
+				return m_Magazzino.Value;
 			}
 			set
 			{
-				((Column<int>)m_Magazzino).Value = value;
+				m_Magazzino.Value = value;
 			}
 		}
 		#endregion

@@ -110,13 +110,12 @@ namespace Ordini.Dati.DB
         }
 
         /// <summary>
-        /// The key passed in is handed to LoadByKeys as the single primary key value; the parameter
-        /// name has no bearing on which column is used.
+        /// The key passed in is handed to LoadByKeys as the single primary key value, ID.
         /// </summary>
-        public Pscad(string m_Codscad)
+        public Pscad(string id)
             : this()
         {
-            LoadByKeys(m_Codscad);
+            LoadByKeys(id);
         }
 
         [PropertyColumn(_ID, DisplayName = "ID", Description = "ID")]
@@ -297,12 +296,10 @@ namespace Ordini.Dati.DB
         {
             get
             {
-                string Riepilogo;
                 // TipoDoc "FT", Numfatt 125, Serie 1, DataDoc 3 March, Numrata 2 gives "Doc.FT
                 // n°125/1 del <short date> rata 2". The {3:d} short date follows the current
                 // culture.
-                Riepilogo = string.Format("Doc.{0} n°{1}/{2} del {3:d} rata {4}", TipoDoc, Numfatt, Serie, DataDoc, Numrata);
-                return Riepilogo;
+                return string.Format("Doc.{0} n°{1}/{2} del {3:d} rata {4}", TipoDoc, Numfatt, Serie, DataDoc, Numrata);
             }
             // The setter discards the value, so assigning this property has no effect.
             set
