@@ -1,49 +1,73 @@
+using System;
 using DataManager.Framework;
-using System.ComponentModel;
 using DataManager.Framework.Core;
 
-/*
- * ATTENZIONE:
- * Viene specificata una proprietà del database solo per le chiamate a ToClient().
- * Si sta passando un BO da Mobile a Server e questo deve mappare il DB del server.
-*/
 namespace Ordini.Dati.DB
 {
-    public class List_GiacenzeMagazzino : DataManager.Framework.BusinessListBase<GiacenzeMagazzino>
+    /// <summary>
+    /// One supplier–article link in the ForArt table of DBMobile.sdf. The pair of codes together
+    /// forms the primary key.
+    /// </summary>
+    [TableName("ForArt", Provider = "DBMobile.sdf")]
+    public class ForArt : BusinessObjectBase<ForArt>
     {
+        internal const string _CodiceFornitore = "CodiceFornitore";
         /// <summary>
-        /// Supplies a ready constructed item when a bound grid adds a row, so the new object has
-        /// its columns initialised.
+        /// Both key columns are NotNull. Codes longer than 9 characters for the supplier or 32 for
+        /// the article exceed the declared lengths.
         /// </summary>
-        protected override void OnAddingNew(System.ComponentModel.AddingNewEventArgs e)
-        {
-            e.NewObject = new GiacenzeMagazzino();
-            base.OnAddingNew(e);
-        }
-    }
+        [TableColumn(_CodiceFornitore, MaxLength = 9, NotNull = true)]
+        [PrimaryKey(PrimaryKeyType.Native)]
+        internal ColumnString m_CodiceFornitore = new ColumnString();
 
-    public class List_ForArt : DataManager.Framework.BusinessListBase<ForArt>
-    {
-        /// <summary>
-        /// Same pattern for supplier articles: the new object is built before the base raises the
-        /// event.
-        /// </summary>
-        protected override void OnAddingNew(System.ComponentModel.AddingNewEventArgs e)
-        {
-            e.NewObject = new ForArt();
-            base.OnAddingNew(e);
-        }
-    }
+        internal const string _CodiceArticolo = "CodiceArticolo";
+        [TableColumn(_CodiceArticolo, MaxLength = 32, NotNull = true)]
+        [PrimaryKey(PrimaryKeyType.Native)]
+        internal ColumnString m_CodiceArticolo = new ColumnString();
 
-    public class List_InClienti : DataManager.Framework.BusinessListBase<In_Clienti>
-    {
-        /// <summary>
-        /// Same pattern for customers added through a bound list.
-        /// </summary>
-        protected override void OnAddingNew(System.ComponentModel.AddingNewEventArgs e)
+
+
+        public ForArt()
         {
-            e.NewObject = new In_Clienti();
-            base.OnAddingNew(e);
+
         }
+
+        public ForArt(string m_CodFornitore, string m_CodArticolo)
+            : this()
+        {
+            // The keys are passed in the order the key columns are declared, supplier first and
+            // then article.
+            LoadByKeys(m_CodFornitore, m_CodArticolo);
+        }
+
+
+        [PropertyColumn(_CodiceFornitore, DisplayName = "Cod ForArt", Description = "Cod ForArt")]
+        public string CodiceFornitore
+        {
+            // Unlike Pscad, there is no null check here, so reading a code before it has been set
+            // or loaded fails on the TrimEnd call.
+            get { return this.m_CodiceFornitore.Value.TrimEnd(); }
+            set { this.m_CodiceFornitore.Value = value; }
+        }
+
+        [PropertyColumn(_CodiceArticolo, DisplayName = "Codice Articolo", Description = "Codice Articolo")]
+        public string CodiceArticolo
+        {
+            get { return this.m_CodiceArticolo.Value.TrimEnd(); }
+            set { this.m_CodiceArticolo.Value = value; }
+        }
+
+        protected override void Bind()
+        {
+
+            base.BindColumn(_CodiceFornitore, m_CodiceFornitore);
+            base.BindColumn(_CodiceArticolo, m_CodiceArticolo);
+
+            base.Bind();
+
+
+        }
+
+
     }
 }
