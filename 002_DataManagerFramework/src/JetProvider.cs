@@ -81,7 +81,7 @@ namespace DataManager.Framework
 
         protected override string GetSqlFieldTypeString(ISavableObject table, IFieldBase theColumn)
         {
-            string strFieldName = "UNKNOWN";
+            string strFieldType = "UNKNOWN";
             // Get SQL field type
             Type theType = theColumn.GenericType;
             if (theType == typeof(string))
@@ -90,12 +90,12 @@ namespace DataManager.Framework
                 // VARCHAR(255), so 0 gives VARCHAR(255) and 100 gives VARCHAR(100).
                 if (theColumn.MaxLength > 255)
                 {
-                    strFieldName = "LONGTEXT";
+                    strFieldType = "LONGTEXT";
                 }
                 else
                 {
                     // special length self defined
-                    strFieldName = string.Format(ddlMappingTable[theType],
+                    strFieldType = string.Format(ddlMappingTable[theType],
                         theColumn.MaxLength > 0 ? theColumn.MaxLength : 255);
                 }
             }
@@ -103,7 +103,7 @@ namespace DataManager.Framework
             {
                 // MaxLength fills the first DECIMAL argument, defaulting to 18, and Precision
                 // fills the second. MaxLength 0 with Precision 2 gives DECIMAL(18,2).
-                strFieldName = string.Format(ddlMappingTable[theType],
+                strFieldType = string.Format(ddlMappingTable[theType],
                     theColumn.MaxLength > 0 ? theColumn.MaxLength : 18, theColumn.Precision);
             }
             else
@@ -111,10 +111,10 @@ namespace DataManager.Framework
                 // The dictionary indexer throws KeyNotFoundException for any type not added in
                 // SqlTypeMapper, including a concrete enum type, since only typeof(Enum) itself is
                 // a key.
-                strFieldName = ddlMappingTable[theType];
+                strFieldType = ddlMappingTable[theType];
             }
             // Whatever the base class returns is appended after the type name.
-            return strFieldName + base.GetSqlFieldTypeString(table, theColumn);
+            return strFieldType + base.GetSqlFieldTypeString(table, theColumn);
         }
 
         public override DbConnection GetDbConnection(string connectionString)
@@ -136,7 +136,7 @@ namespace DataManager.Framework
         public override string ParseToConnectionString(Configuration.ProviderSection.ConnectionProvider providerInfo)
         {
             Check.VerifyNotNull(providerInfo);
-            string pdm1 = Kit.GetLocalPath(providerInfo.DataSource);
+            string dataSourcePath = Kit.GetLocalPath(providerInfo.DataSource);
 
             string connectionstring = "";
             // Without a password, User ID and the database password are left out of the connection
@@ -144,12 +144,12 @@ namespace DataManager.Framework
             if (string.IsNullOrEmpty(providerInfo.Password))
             {
                 connectionstring = string.Format(CONNECTION_STRING_OPWD,
-                    pdm1); 
+                    dataSourcePath); 
             }
             else
             {
                 connectionstring = string.Format(CONNECTION_STRING,
-                    pdm1, providerInfo.Password); 
+                    dataSourcePath, providerInfo.Password); 
             }
             return connectionstring;
         }
