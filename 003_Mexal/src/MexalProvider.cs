@@ -1,6 +1,5 @@
 using System;
 using VelmeZo;
-using VelmeZo.Classi;
 
 namespace Mexal
 {
@@ -20,7 +19,7 @@ namespace Mexal
         private DateTime dataApertura = DateTime.Today;
         private double erroreConnessione=0;
 
-        public VelmeZo.MxSpxDotNet Componente { get => componente; set => componente = value; }
+        public MxSpxDotNet Componente { get => componente; set => componente = value; }
         public double Porta { get => porta; set => porta = value; }
         public string Indirizzo { get => indirizzo; set => indirizzo = value; }
         public string Utente { get => utente; set => utente = value; }
