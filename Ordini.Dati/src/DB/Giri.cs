@@ -76,7 +76,7 @@ namespace Ordini.Dati.DB
 		
 		#endregion
 	
-		#region Prope
+		#region Properties
 		[PropertyColumn("CodiceAgente", DisplayName="CodiceAgente", Description="CodiceAgente")]
 
 		public string CodiceAgente
